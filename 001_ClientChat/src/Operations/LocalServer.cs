@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+using AmirCalendar.Models.Bases;
+using ClientChat.Models;
+using Microsoft.AspNet.SignalR;
+
+namespace ClientChat.Operations
+{
+}
