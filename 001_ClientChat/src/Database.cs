@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using ClientChat.BineryOperations;
 using ClientChat.Models.MDalleVan;
-using Globals = LanvoRa.Globals;
 using System.Threading.Tasks;
 
 namespace ClientChat

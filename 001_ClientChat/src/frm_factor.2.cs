@@ -858,7 +858,6 @@ namespace ClientChat
                 }
             }
         }
-        string CellValue;
         private void dataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
 

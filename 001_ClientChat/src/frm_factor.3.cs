@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using ClientChat.Models.Solrirex;
 using System.Data.SqlClient;
 using System.Data.Entity;
-using ClientChat.Models.Solrirex.Repository;
 using Solrirex = ClientChat.Model.Solrirex;
 
 namespace ClientChat

@@ -3,17 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Globalization;
-using ClientChat.Classes;
-using FarsiLibrary.Win;
-using Solrirex;
-using HttpControl;
-using LanguageLibrary.Translator;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ClientChat.Model.SolrirexPostOffice;
 using ClientChat.PAUserControls;
-using LanguageLibrary;
-using ClientChat.Dialogs;
 using ClientChat.frm_localorder;
 
 namespace ClientChat

@@ -12,13 +12,11 @@ using ClientChat.frm_main;
 using ClientChat.Model;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models.MDalleVan;
-using ClientChat.Models.MDalleVan.DataSources;
 using ClientChat.Operations;
 using ClientChat.Properties;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using TeleSharp.TL;
 
 namespace ClientChat
 {

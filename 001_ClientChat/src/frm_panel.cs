@@ -7,12 +7,10 @@
   using System.Net.Http.Headers;
   using System.Net.Http;
   using Newtonsoft.Json.Linq;
-  using ClientChat.SolrirexClasses;
   using Microsoft.AspNet.SignalR.Client;
   using Microsoft.AspNet.SignalR.Client.Transports;
   using Microsoft.AspNet.SignalR.Client.Http;
   using ClientChat.Models.MDalleVan;
-  using ClientChat.frm_Messages;
   using System.Threading;
   using System.Media;
   using ClientChat.Models.Solrirex;
@@ -23,7 +21,6 @@
   using GMap.NET;
   using GMap.NET.WindowsForms;
   using GMap.NET.WindowsForms.Markers;
-  using ClientChat.Model.QueryModel;
   using System.Data.SQLite;
 
 

@@ -1,6 +1,4 @@
 using ClientChat.BineryOperations;
-using ClientChat.DataBase.DB;
-using ClientChat.DataBase.Solrirex;
 using ClientChat.DataBase.PrirerenDatasets;
 using ClientChat.Model;
 using ClientChat.Model.Solrirex;

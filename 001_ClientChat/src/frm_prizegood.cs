@@ -7,7 +7,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ClientChat.BineryOperations;
-using ClientChat.Class;
 using ClientChat.Model.Solrirex;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

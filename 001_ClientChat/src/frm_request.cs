@@ -92,7 +92,7 @@ namespace ClientChat
             var res = await AsyncOperation.With()
                 .RunGetAsync(Globals.BASE_ADDRESS_WebService,
                     "api/visitor/GetRequest2?RequestID=" + type + "&status=" + statusch +
-                    "&ID=" + MDalleVan.ValueSettings.Readint("AdminID") +
+                    "&ID=" + Models.MDalleVan.ValueSettings.Readint("AdminID") +
                     "&SDate=" + sDate + "&EDate=" + eDate, true);
 
             if (res != null)
@@ -416,7 +416,7 @@ namespace ClientChat
             {
                 var o = await new AsyncOperation()
                     .RunGetAsync(Globals.BASE_ADDRESS_WebService,
-                        "api/visitor/GetAllSimple/" + MDalleVan.ValueSettings.Readint("AdminID"), true);
+                        "api/visitor/GetAllSimple/" + Models.MDalleVan.ValueSettings.Readint("AdminID"), true);
                 if (o != null)
                 {
                     if ((int) o["status"] == 0)

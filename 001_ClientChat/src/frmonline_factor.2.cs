@@ -13,7 +13,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
-using ClientChat.Helpers.MObjects;
 
 namespace ClientChat
 {

@@ -1,16 +1,9 @@
-using Daltevik;
-using ClientApp.NewObjects;
 using ClientChat.Model;
 using ClientChat.Model.Solrirex;
-using ClientChat.Model.Solrirex.Transfers;
 using ClientChat.Models;
 using ClientChat.Models.MDalleVan;
 using ClientChat.Models.Solrirex.DAL;
-using ClientChat.Models.Solrirex.FactorTransfers;
-using ClientChat.Models.Solrirex.Factors;
-using ClientChat.Models.Solrirex.Transfers;
 using GMap.NET.MapProviders;
-using Microsoft.Owin;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

@@ -1,11 +1,6 @@
 using ClientChat.BineryOperations;
-using ClientChat.CodeVerification;
 using ClientChat.Model;
 using ClientChat.Model.Solrirex;
-using ClientChat.Model.Solrirex.CloudCalc;
-using ClientChat.Model.Solrirex.CloudCalc.Results;
-using ClientChat.Model.Solrirex.CloudCalc.Settings;
-using ClientChat.Model.Solrirex.PrintNotification;
 using ClientChat.Models.MDalleVan;
 using ClientChat.Models.OnlineSite;
 using ClientChat.Models.Solrirex;
@@ -21,8 +16,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using ClientChat.Models;
-using ClientChat.Model.Solrirex.PrintEngine;
-using ClientChat.Model.Solrirex.CloudNotification;
 
 namespace ClientChat
 {

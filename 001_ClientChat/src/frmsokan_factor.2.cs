@@ -7,8 +7,6 @@ using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using ClientChat.Model.Solrirex;
-using ClientChat.Controller;
-using ClientChat.Controller.SanadController;
 
 namespace ClientChat
 {

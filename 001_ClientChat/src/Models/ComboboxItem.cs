@@ -1,6 +1,4 @@
 using Microsoft.AspNet.SignalR.Client;
-using Microsoft.Owin.Hosting;
-using Owin;
 using System.Linq.Expressions;
 
 namespace ClientChat.Models

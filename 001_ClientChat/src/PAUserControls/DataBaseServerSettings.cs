@@ -2,7 +2,6 @@ using ClientChat.BineryOperations;
 using ClientChat.DataBase;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models.MDalleVan;
-using ClientChat.MSSQLHelpers;
 using ClientChat.Properties;
 using System;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using ClientChat.Model.Solrirex;
 using ClientChat.Models.Solrirex;
 using ClientChat.Models.Prireren;
 using Newtonsoft.Json;
-using UtilsLayer.Solrirex;
 
 namespace ClientChat.Prireren
 {

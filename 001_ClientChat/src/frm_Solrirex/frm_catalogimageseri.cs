@@ -24,7 +24,7 @@ namespace ClientChat.frm_Solrirex
 
         private void frm_catalogimageseri_Load(object sender, EventArgs e)
         {
-            string jsonSetting = Globals.ReadFromTextFile(MDalleVan.ValueSettings.ReadString("PicturePath"), "series.txt");
+            string jsonSetting = Globals.ReadFromTextFile(Models.MDalleVan.ValueSettings.ReadString("PicturePath"), "series.txt");
             decodeJson(jsonSetting);
             // An empty JSON array in the settings file gives a table with no columns, so the
             // columns are added here; C and G are typed long because refreshcategory reads C with
@@ -95,7 +95,7 @@ namespace ClientChat.frm_Solrirex
         {
             DataTable dt = new DataTable();
             Goods goods = new Goods();
-            dt = await goods.SearchTypeGoods(txt_search.Text, MDalleVan.ValueSettings.Readint("GoodsUpdateStrh"), 0, -1);
+            dt = await goods.SearchTypeGoods(txt_search.Text, Models.MDalleVan.ValueSettings.Readint("GoodsUpdateStrh"), 0, -1);
             dataGridGoods.DataSource = dt;
         }
 
@@ -208,7 +208,7 @@ namespace ClientChat.frm_Solrirex
                     string path = "";
                     // List items are file names relative to PicturePath. A null SelectedItem
                     // throws here, and the catch shows the no-photo image.
-                    path = MDalleVan.ValueSettings.ReadString("PicturePath") + @"\" + listBoxpics.SelectedItem.ToString();
+                    path = Models.MDalleVan.ValueSettings.ReadString("PicturePath") + @"\" + listBoxpics.SelectedItem.ToString();
                     pictureBox1.ImageLocation = path;
                 }
                 else

@@ -601,7 +601,7 @@ namespace ClientChat.frm_Solrirex
                 // SoftwarePath is read as a file path, and only its folder is used; files go into
                 // that folder's TempFiles subfolder. An empty or malformed setting makes FileInfo
                 // throw, which the catch below reports.
-                var path = new System.IO.FileInfo(MDalleVan.ValueSettings.ReadString("SoftwarePath"));
+                var path = new System.IO.FileInfo(Models.MDalleVan.ValueSettings.ReadString("SoftwarePath"));
                 // Directory is null for a path with no parent folder, such as a drive root.
                 if (path.Directory != null)
                 {
@@ -626,20 +626,20 @@ namespace ClientChat.frm_Solrirex
                         // builder call adds that header whether or not row 0 has an amount, so any
                         // non-empty batch writes all three files.
                         if (_prirerenCashGet.Sanad.Rows.Count > 0)
-                            _prirerenCashGet.WriteXml(dirpath + @"\" + MDalleVan.ValueSettings.ReadString("DBName") + "_CashGet_صندوق گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
+                            _prirerenCashGet.WriteXml(dirpath + @"\" + Models.MDalleVan.ValueSettings.ReadString("DBName") + "_CashGet_صندوق گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
 
                         if (_prirerenBankTAshkhas.Sanad.Rows.Count > 0)
-                            _prirerenBankTAshkhas.WriteXml(dirpath + @"\" + MDalleVan.ValueSettings.ReadString("DBName") + "_BankTAshkhas_بانک گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
+                            _prirerenBankTAshkhas.WriteXml(dirpath + @"\" + Models.MDalleVan.ValueSettings.ReadString("DBName") + "_BankTAshkhas_بانک گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
 
                         if (_prirerenDiscountSel.Sanad.Rows.Count > 0)
-                            _prirerenDiscountSel.WriteXml(dirpath + @"\" + MDalleVan.ValueSettings.ReadString("DBName") + "_CashPay_تخفیف فروش گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
+                            _prirerenDiscountSel.WriteXml(dirpath + @"\" + Models.MDalleVan.ValueSettings.ReadString("DBName") + "_CashPay_تخفیف فروش گروهی_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
 
                         // Cheque files are numbered from 1 in _prirerenChekGet order, keeping their
                         // names apart within one batch.
                         for (int i = 0; i < _prirerenChekGet.Count; i++)
                         {
                             if (_prirerenChekGet[i].Sanad.Rows.Count > 0)
-                                _prirerenChekGet[i].WriteXml(dirpath + @"\" + MDalleVan.ValueSettings.ReadString("DBName") + "_ChekGet_دریافت چک " + (i + 1) + "_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
+                                _prirerenChekGet[i].WriteXml(dirpath + @"\" + Models.MDalleVan.ValueSettings.ReadString("DBName") + "_ChekGet_دریافت چک " + (i + 1) + "_" + now.Second.ToString() + "_" + now.Minute.ToString() + "_" + now.Hour.ToString() + @".Foxml", XmlWriteMode.WriteSchema);
                         }
                         return true;
                     }

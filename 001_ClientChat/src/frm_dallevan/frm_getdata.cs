@@ -2,7 +2,6 @@ using ClientChat.BineryOperations;
 using ClientChat.Model;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models.MDalleVan;
-using ClientChat.WebServicesCli;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

@@ -6,14 +6,11 @@ using ClientChat.Models;
 using ClientChat.Models.Solrirex;
 using ClientChat.Models.MDalleVan;
 using ClientChat.Model.Solrirex;
-using ClientChat.Service;
-using ClientChat.Service.Solrirex;
 using Newtonsoft.Json.Linq;
 using System.Data.SQLite;
 using System.Collections.Generic;
 using ClientChat.Operations;
 using System.Drawing;
-using System.Windows.Controls;
 using ProgressBar = System.Windows.Forms.ProgressBar;
 
 namespace ClientChat.frm_main

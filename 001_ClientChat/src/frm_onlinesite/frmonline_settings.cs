@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models.MDalleVan;
 using ClientChat.Properties;
-using JJSPDLL;
-using Solrirex;
-using PublicFunction;
 
 namespace ClientChat.frm_onlinesite
 {

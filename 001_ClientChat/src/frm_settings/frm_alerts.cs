@@ -47,15 +47,15 @@ namespace ClientChat.frm_settings
             // and rebinds the lists. An empty stored value means that alarm is off.
             this.FetchFile();
 
-            if (MDalleVan.ValueSettings.ReadString("AlarmOrder") != "")
+            if (Models.MDalleVan.ValueSettings.ReadString("AlarmOrder") != "")
             {
                 checkOrder.Checked = true;
-                combo_alertsorders.Text = MDalleVan.ValueSettings.ReadString("AlarmOrder");
+                combo_alertsorders.Text = Models.MDalleVan.ValueSettings.ReadString("AlarmOrder");
             }
-            if (MDalleVan.ValueSettings.ReadString("AlarmRequest") != "")
+            if (Models.MDalleVan.ValueSettings.ReadString("AlarmRequest") != "")
             {
                 checkRequest.Checked = true;
-                combo_alertsrequest.Text = MDalleVan.ValueSettings.ReadString("AlarmRequest");
+                combo_alertsrequest.Text = Models.MDalleVan.ValueSettings.ReadString("AlarmRequest");
             }
 
             loadcomplete = true;
@@ -156,12 +156,12 @@ namespace ClientChat.frm_settings
                 {
                     // With no files listed, SelectedValue is null and Convert.ToString returns an
                     // empty string, which Load reads back as off.
-                    MDalleVan.ValueSettings.write("AlarmOrder", Convert.ToString(combo_alertsorders.SelectedValue));
+                    Models.MDalleVan.ValueSettings.write("AlarmOrder", Convert.ToString(combo_alertsorders.SelectedValue));
                 }
                 else
                 {
                     // An empty value is the off state that Load checks for.
-                    MDalleVan.ValueSettings.write("AlarmOrder", "");
+                    Models.MDalleVan.ValueSettings.write("AlarmOrder", "");
                 }
             }
         }
@@ -172,11 +172,11 @@ namespace ClientChat.frm_settings
             {
                 if (checkRequest.Checked)
                 {
-                    MDalleVan.ValueSettings.write("AlarmRequest", Convert.ToString(combo_alertsrequest.SelectedValue));
+                    Models.MDalleVan.ValueSettings.write("AlarmRequest", Convert.ToString(combo_alertsrequest.SelectedValue));
                 }
                 else
                 {
-                    MDalleVan.ValueSettings.write("AlarmRequest", "");
+                    Models.MDalleVan.ValueSettings.write("AlarmRequest", "");
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace ClientChat.frm_settings
                 // Only a checked alarm is saved, so an unchecked one keeps its empty value.
                 if (checkOrder.Checked)
                 {
-                    MDalleVan.ValueSettings.write("AlarmOrder", Convert.ToString(combo_alertsorders.SelectedValue));
+                    Models.MDalleVan.ValueSettings.write("AlarmOrder", Convert.ToString(combo_alertsorders.SelectedValue));
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace ClientChat.frm_settings
             {
                 if (checkRequest.Checked)
                 {
-                    MDalleVan.ValueSettings.write("AlarmRequest", Convert.ToString(combo_alertsrequest.SelectedValue));
+                    Models.MDalleVan.ValueSettings.write("AlarmRequest", Convert.ToString(combo_alertsrequest.SelectedValue));
                 }
             }
         }

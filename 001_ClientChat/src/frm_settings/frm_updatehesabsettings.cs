@@ -50,7 +50,7 @@ namespace ClientChat.frm_settings
                     rss.Add("BadHesab", -1);
                 }
                 // Stored as one compact line. The form closes after both success and failure.
-                MDalleVan.ValueSettings.write("HesabUpdateSetting", rss.ToString(Newtonsoft.Json.Formatting.None));
+                Models.MDalleVan.ValueSettings.write("HesabUpdateSetting", rss.ToString(Newtonsoft.Json.Formatting.None));
                 MessageBox.Show("تنظیمات با موفقیت ذخیره شد");
                 this.Close();
             }
@@ -68,7 +68,7 @@ namespace ClientChat.frm_settings
             {
                 // Parse throws on an empty or malformed setting, which lands in the catch below. A
                 // missing key converts from null to 0, which turns the check on.
-                var Hesab = JObject.Parse(MDalleVan.ValueSettings.ReadString("HesabUpdateSetting"));
+                var Hesab = JObject.Parse(Models.MDalleVan.ValueSettings.ReadString("HesabUpdateSetting"));
                 int BadHesab = Convert.ToInt32(Hesab["BadHesab"]);
                 if (BadHesab > -1)
                 {

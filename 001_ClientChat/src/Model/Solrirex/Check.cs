@@ -1,4 +1,3 @@
-using AmirDataConvert;
 using ClientChat.Models.MDalleVan;
 using System;
 using System.Collections.Generic;
