@@ -17,8 +17,12 @@ using System.Windows.Threading;
 
 namespace ClientChat
 {
+    public delegate void ConnectToServerHandler(int Code, string Title);
+
     class AsyncOperation
     {
+        public enum ServerRequestEnum { End = 0, Start = 1 }
+
         static public event ConnectToServerHandler RequestHandler;
 
         private bool HasHeaders;

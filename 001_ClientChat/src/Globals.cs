@@ -47,6 +47,7 @@ namespace ClientChat
         public const int STATE_SERVER_RESPONSE = 105;
 
         public const int Path_Alarms = 101;
+        public enum RootFolder { Alarm = Path_Alarms }
 
         public const string String_APP_DATE = "نگارش  دوشنبه 30 دی 98";
         public const string SERIALDATE = "13981030";

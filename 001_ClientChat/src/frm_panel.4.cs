@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Drawing;
 using UtilsLayer.WebRequsts;
+using UtilsLayer.ExtentionMethods;
 using ClientChat.Operations;
 
 

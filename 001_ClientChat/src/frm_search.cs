@@ -8,6 +8,7 @@ using System.Linq;
 using ClientChat.Models.WELVALIX;
 using ClientChat.Models.MDalleVan;
 using ClientChat.Models.Solrirex;
+using UtilsLayer.ExtentionMethods;
 using System.Windows.Forms;
 using ClientChat.Model.Solrirex;
 

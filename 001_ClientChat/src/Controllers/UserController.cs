@@ -12,6 +12,8 @@ using System.Web.Http;
 
 namespace ClientChat.Controllers
 {
+    public delegate void RecRequestHandler(int Code, string Message, object Data);
+
     public static class ConstAPI
     {
         public static int RequestCodeNewFactor = 1001;

@@ -1,5 +1,4 @@
 using ClientChat.Operations;
-using AmirCalendar.Models.Bases;
 using Microsoft.AspNet.SignalR.Client;
 using Microsoft.CSharp.RuntimeBinder;
 

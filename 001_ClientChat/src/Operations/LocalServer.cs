@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AmirCalendar.Models.Bases;
 using ClientChat.Models;
 using Microsoft.AspNet.SignalR;
 

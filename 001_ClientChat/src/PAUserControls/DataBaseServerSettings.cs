@@ -10,6 +10,8 @@ using System.Windows.Forms;
 
 namespace ClientChat.PAUserControls
 {
+    public delegate void DataDataBaseSaveClick(bool result);
+
     public class DataBaseServerSettings : UserControl
     {
         /// <summary>

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using ClientChat.Operations;
 using System.Drawing;
 using ProgressBar = System.Windows.Forms.ProgressBar;
+using UtilsLayer.ExtentionMethods;
 
 namespace ClientChat.frm_main
 {
