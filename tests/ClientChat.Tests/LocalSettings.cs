@@ -10,8 +10,8 @@ namespace ClientChat.Tests
 {
     /// <summary>
     /// The program's local settings database (%ProgramData%\DalleVan\MDalleVan.db) with the two
-    /// settings tables and the titles the tests read, and session 1 logged in. A database that
-    /// was there before the tests is put back when they end.
+    /// settings tables and the titles the tests read, and session 1 logged in. It is removed when
+    /// the tests end, and a database that was there before is put back.
     /// </summary>
     internal static class LocalSettings
     {
@@ -29,11 +29,13 @@ namespace ClientChat.Tests
             Directory.CreateDirectory(folder);
             string backup = file + ".beforetests";
             if (File.Exists(file))
+                File.Move(file, backup);
+            AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
-                File.Copy(file, backup, true);
                 File.Delete(file);
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => File.Copy(backup, file, true);
-            }
+                if (File.Exists(backup))
+                    File.Move(backup, file);
+            };
             var db = new SqliteDataBase();
             db.open();
             db.ExecuteSQL(
