@@ -95,6 +95,56 @@ namespace ClientChat
                 return dt;
             }
         }
+        /// <summary>
+        /// select with values: each ? in str takes the next value, sent as a parameter.
+        /// </summary>
+        public DataTable select(string str, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            try
+            {
+                open();
+                dt.Load(Command(str, values).ExecuteReader());
+                con.Close();
+            }
+            catch (Exception ex)
+            {
+                Globals.WriteException(ex.Message, str + " اجرای دستور Select ");
+                this.HasError = ex.Message;
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// ExecuteSQL with values, as select's; the connection is closed after it, and -1 means failure.
+        /// </summary>
+        public int ExecuteSQL(string str, params object[] values)
+        {
+            try
+            {
+                open();
+                int recordsAffected = Command(str, values).ExecuteNonQuery();
+                con.Close();
+                return recordsAffected;
+            }
+            catch (Exception ex)
+            {
+                Globals.WriteException(ex.Message, "اجرای دستور پایگاه داده ExecSQL");
+                Close();
+                return -1;
+            }
+        }
+
+        private OleDbCommand Command(string str, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(str, con);
+            foreach (object value in values)
+            {
+                cmd.Parameters.AddWithValue("?", value ?? DBNull.Value);
+            }
+            return cmd;
+        }
+
         public int RowCount(string str)
         {
             // A failed query counts as zero rows.

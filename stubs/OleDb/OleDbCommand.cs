@@ -1,5 +1,7 @@
-// Stand-in for System.Data.OleDb's command (see OleDbConnection.cs): hands on to SqlCommand.
+// Stand-in for System.Data.OleDb's command and its parameters (see OleDbConnection.cs): hands on
+// to SqlCommand.
 using System.Data.SqlClient;
+using System.Text;
 
 namespace System.Data.OleDb
 {
@@ -36,8 +38,42 @@ namespace System.Data.OleDb
             set { transaction = value; inner.Transaction = value?.Inner; }
         }
 
-        public int ExecuteNonQuery() => inner.ExecuteNonQuery();
+        public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
 
-        public OleDbDataReader ExecuteReader() => new OleDbDataReader(inner.ExecuteReader());
+        public int ExecuteNonQuery() => Prepared().ExecuteNonQuery();
+
+        public OleDbDataReader ExecuteReader() => new OleDbDataReader(Prepared().ExecuteReader());
+
+        /// <summary>
+        /// OleDb's parameters are positional: the n-th ? outside quotes becomes @p{n} for SqlClient.
+        /// </summary>
+        private SqlCommand Prepared()
+        {
+            if (Parameters.Values.Count == 0)
+                return inner;
+            var sql = new StringBuilder();
+            bool quoted = false;
+            int n = 0;
+            foreach (char c in CommandText)
+            {
+                if (c == '\'')
+                    quoted = !quoted;
+                if (c == '?' && !quoted)
+                    sql.Append("@p").Append(n++);
+                else
+                    sql.Append(c);
+            }
+            var command = new SqlCommand(sql.ToString(), inner.Connection, inner.Transaction) { CommandType = inner.CommandType };
+            for (int i = 0; i < Parameters.Values.Count; i++)
+                command.Parameters.AddWithValue("@p" + i, Parameters.Values[i]);
+            return command;
+        }
+    }
+
+    public sealed class OleDbParameterCollection
+    {
+        internal readonly System.Collections.Generic.List<object> Values = new System.Collections.Generic.List<object>();
+
+        public void AddWithValue(string parameterName, object value) => Values.Add(value);
     }
 }

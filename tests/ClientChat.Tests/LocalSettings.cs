@@ -43,7 +43,11 @@ namespace ClientChat.Tests
                 "create table TValueSettings (ID integer primary key autoincrement, TitleID int, Value text, SessionID int);" +
                 "insert into TTitleSettings (Name, DataType, Access, DefaultValue) values " +
                 "('ServerAddress', 'String', 1, 'http://localhost:5000/'), ('Access', 'String', 1, ''), " +
-                "('UserType', 'char', 1, 'M'), ('DBName', 'String', 1, '');");
+                "('UserType', 'char', 1, 'M'), ('DBName', 'String', 1, ''), " +
+                "('AdminID', 'int', 1, '0'), ('ID', 'int', 1, '0'), ('UserName', 'String', 1, ''), ('IsAdmin', 'int', 1, '0'), " +
+                "('DBServer', 'String', 1, ''), ('UserID', 'String', 1, ''), ('PasswordSa', 'String', 1, ''), ('SoftwareUSE', 'String', 1, 'No'), " +
+                "('Hesabs', 'String', 1, ''), ('Factor_Forosh', 'int', 1, '-1'), ('Factor_Pish', 'int', 1, '-1'), " +
+                "('Factor_Kharid', 'int', 1, '-1'), ('Factor_BackForosh', 'int', 1, '-1');");
             db.Close();
             Properties.Settings.Default.SessionID = Session;
             ValueSettings.SetFirst(Session);
