@@ -1,12 +1,15 @@
 using ClientChat;
 using ClientChat.Operations;
 using Newtonsoft.Json.Linq;
+using Microsoft.AspNet.SignalR.Client;
 
 namespace ClientChat
 {
     class ChatControls
     {
         static Form1[] frm_chat = new Form1[100];
+        /// <summary>The panel's hub, through which the chat windows send; set when the panel connects.</summary>
+        public static IHubProxy hubProxy;
         static int Index_chat = 0;
 
         public static void InboxChat(string Message)

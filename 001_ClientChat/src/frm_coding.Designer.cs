@@ -202,6 +202,7 @@ namespace ClientChat
             this.dataGridCodes.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.dataGridCodes.Size = new System.Drawing.Size(490, 393);
             this.dataGridCodes.TabIndex = 115;
+            this.dataGridCodes.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridCodes_CellDoubleClick);
             // 
             // Row
             // 

@@ -109,20 +109,21 @@ namespace ClientChat
 
         private void btn_sabt_Click(object sender, EventArgs e)
         {
-            // The flag and the four codes are stored before the check, so they persist even when
-            // CheckCode fails. Only Hesabs and the server call depend on it.
+            // The flag, the four codes and the accounts are stored before the check, which reads
+            // them from the settings, so they persist even when CheckCode fails. Only the server
+            // call depends on it.
             ValueSettings.write("UpdateFactorsAfterSave", check_updateaftersave.Checked);
             ValueSettings.write("Factor_Forosh", FactorForoshCode);
             ValueSettings.write("Factor_Pish", FactorPishCode);
             ValueSettings.write("Factor_Kharid", FactorKharidCode);
             ValueSettings.write("Factor_BackForosh", FactorBackForoshCode);
+            string hesabs = GetHEsabCodes();
+            ValueSettings.write("Hesabs", hesabs);
             if (!Globals.CheckCode())
             {
                 MessageBox.Show("تنظیمات نرم افزار حسابداری صحیح نمی باشد");
                 return;
             }
-            string hesabs = GetHEsabCodes();
-            ValueSettings.write("Hesabs", hesabs);
             SetSettingsServer(hesabs);
         }
 
@@ -254,6 +255,29 @@ namespace ClientChat
 
         private void check_updateaftersave_CheckedChanged(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Picks the row's account from the accounting database; its "T-M-K" code fills Kol, Moeen
+        /// and Tafsili.
+        /// </summary>
+        private void dataGridCodes_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            using (var frm = new frm_search("", frm_search.TYPE_SEARCH_HESAB, "جستجو", 0, false))
+            {
+                frm.ShowDialog();
+                if (frm.DialogResult == DialogResult.OK)
+                {
+                    int[] code = Hesab.SplitHesab(frm.Codee);
+                    DataGridViewRow row = dataGridCodes.Rows[e.RowIndex];
+                    row.Cells["Kol"].Value = code[0];
+                    row.Cells["Moeen"].Value = code[1];
+                    row.Cells["Tafsili"].Value = code[2];
+                    row.DefaultCellStyle.BackColor = e.RowIndex % 2 == 0 ? Color.LightSkyBlue : Color.Empty;
+                }
+            }
         }
     }
 }

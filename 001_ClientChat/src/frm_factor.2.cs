@@ -290,7 +290,7 @@ namespace ClientChat
                         // that all of them are 0.
                         if (FTV != "0-0-0")
                         {
-                            avarezkol = Math.Round(((sumkol - discountkol) * TP / 100));
+                            favarez = Math.Round(((sumkol - discountkol) * TP / 100));
                         }
                     }
                 }
@@ -1068,7 +1068,7 @@ namespace ClientChat
                                     InsertFactorAlarm(0);
 
                                 }
-                                if (ftype == Globals.Factor_Kinds_TRANSFARE)
+                                else if (ftype == Globals.Factor_Kinds_TRANSFARE)
                                 {
                                     lbl_message.Text = "  فاکتور انتقال با شماره " + factornum.ToString() + " با موفقیت ثبت شد";
                                     report.Add(lbl_message.Text);

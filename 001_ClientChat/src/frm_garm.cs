@@ -423,7 +423,7 @@ namespace ClientChat
 
         private void dataGridView2_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == dataGridView2.Columns["Select"].Index)
             {
                 FillAnbar();
             }

@@ -224,6 +224,7 @@
                   queryString.Add("usertype", Models.MDalleVan.ValueSettings.Readchar("UserType").ToString());
                   hubConnection = new HubConnection(Globals.BASE_ADDRESS_CHAT, queryString);
                   hubProxy = hubConnection.CreateHubProxy("ChatHub");
+                  ChatControls.hubProxy = hubProxy;
                   hubConnection.Headers.Add("Name", Models.MDalleVan.ValueSettings.ReadString("UserName"));
                   // The context is captured before any await so that later hub callbacks can still
                   // reach the form's thread.

@@ -245,14 +245,14 @@ namespace ClientChat
             //فاکتورها
             if (ch_factor.Checked && Globals.GetTimeSecond(txt_time_factor.Text, 10))
             {
-                // Invoices and requests have no flag of their own. Load reads "00:00" as off, and
-                // the time text is written in both branches.
+                // Invoices and requests have no flag of their own: "00:00" is off, as Load and
+                // frm_panel read it.
                 ValueSettings.write("CheckFactor", txt_time_factor.Text);
 
             }
             else
             {
-                ValueSettings.write("CheckFactor", txt_time_factor.Text);
+                ValueSettings.write("CheckFactor", "00:00");
                 ch_factor.Checked = false;
             }
 
@@ -262,7 +262,7 @@ namespace ClientChat
             }
             else
             {
-                ValueSettings.write("CheckRequest", txt_time_request.Text);
+                ValueSettings.write("CheckRequest", "00:00");
                 ch_request.Checked = false;
             }
 

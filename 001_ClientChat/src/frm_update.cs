@@ -630,9 +630,10 @@ namespace ClientChat
                 }
                 else
                 {
-                    // Page count is rows / 10000 + 1 in integer division. For example, 25,000 rows
-                    // give 3 pages of 10,000, 10,000 and 5,000, numbered from 1.
-                    int countloop = (Acards.CountAccountCard(ACodes) / PAGING_PER_PAGE_AC) + 1;
+                    // Page count is rows / 10000 rounded up, at least 1. For example, 25,000 rows
+                    // give 3 pages of 10,000, 10,000 and 5,000, numbered from 1, and no rows give
+                    // one empty page.
+                    int countloop = Math.Max(1, (Acards.CountAccountCard(ACodes) + PAGING_PER_PAGE_AC - 1) / PAGING_PER_PAGE_AC);
 
                     // The whole table is loaded once and sliced per page. CountAccountCard is a
                     // separate query, and both must see the same rows for the page count to match
@@ -643,7 +644,7 @@ namespace ClientChat
                         int semat = PAGING_PER_PAGE_AC;
                         // Page i covers rows (i-1)*10000 up to i*10000-1, so page 3 skips the
                         // first 20,000.
-                        DataTable dt2 = dt.Rows.Cast<DataRow>().Skip((i - 1) * semat).Take(semat).CopyToDataTable();
+                        DataTable dt2 = dt.Rows.Count == 0 ? dt.Clone() : dt.Rows.Cast<DataRow>().Skip((i - 1) * semat).Take(semat).CopyToDataTable();
                         JObject obj = new JObject();
 
                         string strData = JsonConvert.SerializeObject(dt2, new DataTableConverter());
@@ -803,14 +804,14 @@ namespace ClientChat
                 }
                 else
                 {
-                    // Same page rule as the bank cards: rows / 10000 + 1 pages.
-                    int countloop = (Acards.CountAccountCard(ACodes) / PAGING_PER_PAGE_AC) + 1;
+                    // Same page rule as the bank cards: rows / 10000 rounded up, at least 1.
+                    int countloop = Math.Max(1, (Acards.CountAccountCard(ACodes) + PAGING_PER_PAGE_AC - 1) / PAGING_PER_PAGE_AC);
 
                     DataTable dt = await Acards.DataTableOutACCard(ACodes, (int)SourceUpdate.UController.UpdateCode.accard);
                     for (int i = 1; i <= countloop; i++)
                     {
                         int semat = PAGING_PER_PAGE_AC;
-                        DataTable dt2 = dt.Rows.Cast<DataRow>().Skip((i - 1) * semat).Take(semat).CopyToDataTable();
+                        DataTable dt2 = dt.Rows.Count == 0 ? dt.Clone() : dt.Rows.Cast<DataRow>().Skip((i - 1) * semat).Take(semat).CopyToDataTable();
                         JObject obj = new JObject();
 
                         string strData = JsonConvert.SerializeObject(dt2, new DataTableConverter());
@@ -1559,7 +1560,7 @@ namespace ClientChat
                         DataTable dthead = await fc.DataTableFactorHeaders(new int[] { FactorKind.With().getOne(ValueSettings.Readint("Factor_Forosh")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_Kharid")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_BackForosh")).Code });
                         // Same page rule as the account cards, using PAGING_PER_PAGE_FC. With no
                         // rows the count is 1.
-                        int countloop = dthead.Rows.Count / PAGING_PER_PAGE_FC + 1;
+                        int countloop = Math.Max(1, (dthead.Rows.Count + PAGING_PER_PAGE_FC - 1) / PAGING_PER_PAGE_FC);
                         for (int i = 1; i <= countloop; i++)
                         {
                             int semat = PAGING_PER_PAGE_FC;
@@ -1583,7 +1584,7 @@ namespace ClientChat
                         // Rows are fetched and sent after the header loop even when a header page
                         // failed. Result then holds the rows outcome.
                         DataTable dtrows = await fc.DataTableFactorRows(new int[] { FactorKind.With().getOne(ValueSettings.Readint("Factor_Forosh")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_Kharid")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_BackForosh")).Code });
-                        countloop = dtrows.Rows.Count / PAGING_PER_PAGE_FC + 1;
+                        countloop = Math.Max(1, (dtrows.Rows.Count + PAGING_PER_PAGE_FC - 1) / PAGING_PER_PAGE_FC);
                         for (int i = 1; i <= countloop; i++)
                         {
                             int semat = PAGING_PER_PAGE_FC;

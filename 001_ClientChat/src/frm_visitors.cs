@@ -465,7 +465,7 @@ namespace ClientChat
 
                 
             }
-            else if (Convert.ToChar((this.comboBox1.SelectedItem as ComboboxItem).Value) != 'X')
+            else if (Convert.ToChar((this.comboBox1.SelectedItem as ComboboxItem).Value) == 'X')
             {
                 this.errorProvider1.SetError(comboBox1, "نوع کاربر را مشخص نمایید");
 

@@ -426,6 +426,35 @@ namespace ClientChat
         {
             return SumDiscontKala() + Fdiscount();
         }
+        public int SumChecksCount()
+        {
+            try
+            {
+                return Checkrows.Count;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+        public double SumChecksMoney()
+        {
+            try
+            {
+                double summasrafchek = 0;
+                for (int i = 0; i < Checkrows.Count; i++)
+                {
+                    summasrafchek = summasrafchek + Checkrows[i].Money;
+                }
+                return summasrafchek;
+            }
+            catch (Exception)
+            {
+                lbl_message.Text = "خطایی در حین محاسبه جمع چک های فاکتور رخ داده است";
+                InsertFactorAlarm(1);
+                return 0;
+            }
+        }
         /// <summary>
         /// This also writes the discount as a rounded percent of sumkol, so sumkol must already be
         /// current. Example: 50,000 off 1,000,000 displays as 5.
@@ -602,6 +631,7 @@ namespace ClientChat
         public async Task<bool> InsertFactorDatabase(bool pish)
         {
             bool ok = true;
+            bool saved = false;
             // Saving proceeds only when the order has not been recorded yet (type 0) and every
             // account that the ticked options need exists.
             if (checkStatus(Factors[FactorIndex].Type) && this.CheckHesabs())
@@ -693,6 +723,7 @@ namespace ClientChat
                                 trans.Commit();
 
                                 Factors[FactorIndex].Type = 1;
+                                saved = true;
                                 if (pish)
                                 {
                                     lbl_message.Text = (" پیش فاکتور با شماره " + factornum + " با موفقیت ثبت شد");
@@ -763,10 +794,10 @@ namespace ClientChat
                 }
             }
 
-            // This returns true whether or not anything was saved; callers learn the outcome only
-            // from lbl_message and report.
+            // This returns whether the invoice was saved; the reason of a failure is in lbl_message
+            // and report.
             this.waitControl1.Delay = 0;
-            return true;
+            return saved;
         }
         public bool CheckHesabs()
         {

@@ -9,6 +9,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Data.Entity;
 using System.Data.SQLite;
 using System.Drawing;
@@ -723,6 +724,8 @@ namespace ClientChat
         private async void btn_sabtpish_Click(object sender, EventArgs e)
         {
             waitControl1.Delay = 200;
+            // Ticking check_pish files the proforma under the proforma kind (CheckPish).
+            check_pish.Checked = true;
             await InsertFactorDatabase(true);
         }
 
@@ -989,6 +992,90 @@ namespace ClientChat
         private void combo_strh_SelectedIndexChanged(object sender, EventArgs e)
         {
             ChangeAnbar();
+        }
+
+        /// <summary>
+        /// Flashes the alarm strip beside the message six times, green after a save and red after
+        /// an error, and leaves it in that colour.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            Color alarm = StatusAlarm == 0 ? Color.LimeGreen : Color.Red;
+            ErrorAlarmCount++;
+            lbl_errorcoler.BackColor = ErrorAlarmCount % 2 == 1 ? alarm : Color.Transparent;
+            if (ErrorAlarmCount >= 6)
+            {
+                timer1.Enabled = false;
+                ErrorAlarmCount = 0;
+                lbl_errorcoler.BackColor = alarm;
+            }
+        }
+
+        /// <summary>
+        /// A proforma is numbered and filed under the proforma kind of the setting Factor_Pish and
+        /// takes no voucher; otherwise the order is a sale of the setting Factor_Forosh. The numbers
+        /// shown follow.
+        /// </summary>
+        public void CheckPish()
+        {
+            factorkind = Models.Solrirex.FactorKind.With().getOne(Globals.GetFactorCodeSolrirex(check_pish.Checked ? Globals.Factor_Kinds_PISH : pafactorkind));
+            lbl_newnumfactor.Text = Factor.GetFuctorNewNum(factorkind.Code).ToString();
+            lbl_newsanadnum.Text = check_pish.Checked ? "0" : Document.GetNewDocumentNumber().ToString();
+        }
+
+        /// <summary>
+        /// Shows the invoice's store (StrhCodeKol) in combo_strh, which can be changed only while
+        /// check_anbar is ticked.
+        /// </summary>
+        public void refreshanbar()
+        {
+            combo_strh.SelectedValue = StrhCodeKol;
+            combo_strh.Enabled = check_anbar.Checked;
+        }
+
+        /// <summary>
+        /// With check_anbar ticked, puts every row in the store chosen in combo_strh and shows the
+        /// stock of that store. Nothing happens while an order loads.
+        /// </summary>
+        public void ChangeAnbar()
+        {
+            if (!FactorLoadComplete || !check_anbar.Checked || combo_strh.SelectedValue == null)
+                return;
+            StrhCodeKol = Convert.ToInt32(combo_strh.SelectedValue);
+            check_change = 0;
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                dataGridView1.Rows[i].Cells["StrhCode"].Value = StrhCodeKol;
+            check_change = 1;
+            Strh = new Goods().GetAsyncMovjodiStrh(StrhCodeKol).AsEnumerable().Select(p => p).ToList();
+            FillDetails();
+        }
+
+        /// <summary>
+        /// The settlement: Tasvieh days after the invoice date in txt_date. txt_tasvieh shows the
+        /// days, and that day is the due date offered in txt_sarresid.
+        /// </summary>
+        public void CalcTasvieh()
+        {
+            txt_tasvieh.Text = Tasvieh.ToString() + " روزه";
+            try
+            {
+                txt_sarresid.Text = Globals.GetShamsiDate(Globals.ConvertToMiladi(txt_date.Text).AddDays(Tasvieh));
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void check_anbar_CheckedChanged(object sender, EventArgs e)
+        {
+            refreshanbar();
+            ChangeAnbar();
+        }
+
+        private void check_pish_CheckedChanged(object sender, EventArgs e)
+        {
+            if (FactorLoadComplete)
+                CheckPish();
         }
     }
 }

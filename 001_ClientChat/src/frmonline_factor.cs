@@ -248,9 +248,9 @@ namespace ClientChat
                 lbl_counter.Text = (FactorIndex + 1).ToString() + " از " + Factors.Count.ToString();
 
                 lbl_factorid.Text = Factors[FactorIndex].ID.ToString() ?? "";
-                // Orders with type 49 are shown as registered, and those with type 0 as not
+                // Orders with type 1 are shown as registered, and those with type 0 as not
                 // registered. For any other type the previous status text is left unchanged.
-                if (Factors[FactorIndex].Type == 49)
+                if (Factors[FactorIndex].Type == 1)
                 {
                     lbl_factorstatus.Text = "ثبت شده";
                 }
@@ -529,7 +529,7 @@ namespace ClientChat
                         // Shamsi calendar instead of using the stored order date.
                         if (check_factordate.Checked == true)
                         {
-                            Factor_Date = Globals.DateCorrect(Factor_Date);
+                            Factor_Date = Globals.DateCorrect(factor.Factor_Date);
                         }
                         else
                         {

@@ -325,7 +325,7 @@ namespace ClientChat
                 {
                     if (dataGridView1.Rows[i].Cells["Tedad"].Value != null)
                     {
-                        if (Convert.ToByte(dataGridView1.Rows[i].Cells["Tedad"].Value) > 1)
+                        if (Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value) > 0)
                         {
                             double val = Convert.ToDouble(dataGridView1.Rows[i].Cells["Price"].Value) * Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value);
                             temp += val;
@@ -390,7 +390,7 @@ namespace ClientChat
                 {
                     if (dataGridView1.Rows[i].Cells["Discont"].Value != null)
                     {
-                        if (Convert.ToByte(dataGridView1.Rows[i].Cells["Tedad"].Value) > 1)
+                        if (Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value) > 0)
                         {
                             double val = Convert.ToDouble(dataGridView1.Rows[i].Cells["Discont"].Value);
                             temp += val;
@@ -422,7 +422,7 @@ namespace ClientChat
                     {
                         if (dataGridView1.Rows[i].Cells["FMaliat"].Value != null)
                         {
-                            if (Convert.ToByte(dataGridView1.Rows[i].Cells["Tedad"].Value) > 1)
+                            if (Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value) > 0)
                             {
                                 double val = Convert.ToDouble(dataGridView1.Rows[i].Cells["FMaliat"].Value);
                                 temp += val;
@@ -456,7 +456,7 @@ namespace ClientChat
                     {
                         if (dataGridView1.Rows[i].Cells["FAwarez"].Value != null)
                         {
-                            if (Convert.ToByte(dataGridView1.Rows[i].Cells["Tedad"].Value) > 1)
+                            if (Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value) > 0)
                             {
                                 double val = Convert.ToDouble(dataGridView1.Rows[i].Cells["FAwarez"].Value);
                                 temp += val;
@@ -527,7 +527,7 @@ namespace ClientChat
                         {
                             if (dataGridView1.Rows[i].Cells["Price"].Value != null)
                             {
-                                if (Convert.ToByte(dataGridView1.Rows[i].Cells["Tedad"].Value) > 1)
+                                if (Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value) > 0)
                                 {
                                     Dprice = Convert.ToDouble(dataGridView1.Rows[i].Cells["Price"].Value);
                                     Dtedad = Convert.ToDouble(dataGridView1.Rows[i].Cells["Tedad"].Value);

@@ -782,6 +782,198 @@ namespace ClientChat
             
         }
 
+        private void check_autoclose_CheckedChanged(object sender, EventArgs e)
+        {
+            if (loadcompleate)
+                ValueSettings.write("FactorFrmAutoClose", check_autoclose.Checked);
+        }
+
+        /// <summary>
+        /// The box is remembered like the other option boxes; after a load the tax columns and the
+        /// totals follow it at once.
+        /// </summary>
+        private void check_maliatawarez_CheckedChanged(object sender, EventArgs e)
+        {
+            ValueSettings.write("check_maliatavarez", check_maliatawarez.Checked);
+            if (FactorLoadComplete)
+            {
+                ShowHideMaliatAwarez();
+                FillDetails();
+            }
+        }
+
+        private void check_pish_CheckedChanged(object sender, EventArgs e)
+        {
+            if (FactorLoadComplete)
+                CheckPish();
+        }
+
+        /// <summary>
+        /// Ticking the box first shows the invoice's own store (StrhCodeKol) in combo_strh.
+        /// </summary>
+        private void check_anbar_CheckedChanged(object sender, EventArgs e)
+        {
+            if (check_anbar.Checked && strhs != null)
+                combo_strh.SelectedValue = (long)StrhCodeKol;
+            ChangeAnbar();
+        }
+
+        private void combo_strh_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ChangeAnbar();
+        }
+
+        private async void btn_first_Click(object sender, EventArgs e)
+        {
+            if (FactorLoadComplete)
+            {
+                FactorIndex = 0;
+                await GetFactor(Factors[FactorIndex].ID);
+            }
+        }
+
+        private async void btn_next_Click(object sender, EventArgs e)
+        {
+            // Navigation waits until the current invoice has finished loading.
+            if (FactorIndex + 1 < Factors.Count && FactorLoadComplete)
+            {
+                FactorIndex++;
+                await GetFactor(Factors[FactorIndex].ID);
+            }
+        }
+
+        private async void btn_ago_Click(object sender, EventArgs e)
+        {
+            if (FactorIndex - 1 >= 0 && FactorLoadComplete)
+            {
+                FactorIndex--;
+                await GetFactor(Factors[FactorIndex].ID);
+            }
+        }
+
+        /// <summary>
+        /// Loads and saves every order in turn, each as a proforma or not as check_pish stands
+        /// after it loads, with auto-close off meanwhile. An order that does not load is not saved.
+        /// Then it shows how many were registered (InsertFactorDatabase always returns true, so
+        /// an order counts when its status turned 'A') and each one's message.
+        /// </summary>
+        private async void btn_sabtall_Click(object sender, EventArgs e)
+        {
+            report.Clear();
+            bool ccheckautoclose = check_autoclose.Checked;
+            check_autoclose.Checked = false;
+            int count = 0;
+            for (int i = 0; i < Factors.Count; i++)
+            {
+                FactorIndex = i;
+                if (!await GetFactor(Factors[FactorIndex].ID))
+                {
+                    report.Add(Factors[FactorIndex].ID.ToString() + ": " + lbl_message.Text);
+                    continue;
+                }
+                char before = Factors[FactorIndex].status;
+                await InsertFactorDatabase(check_pish.Checked);
+                if (before != 'A' && Factors[FactorIndex].status == 'A')
+                    count++;
+            }
+            InsertFactorAlarm(0);
+            lbl_message.Text = "تعداد " + count.ToString() + " فاکتور ثبت شد.";
+            System.Text.StringBuilder sb = new System.Text.StringBuilder("خلاصه گزارش ثبت");
+            sb.Append("\n" + lbl_message.Text);
+            for (int i = 0; i < report.Count; i++)
+            {
+                sb.Append("\n" + report[i]);
+            }
+            check_autoclose.Checked = ccheckautoclose;
+            using (frm_readtext frm = new frm_readtext("گزارش", sb.ToString()))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Flashes the alarm strip beside the message six times, green after a save and red after
+        /// an error, and leaves it in that colour.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            Color alarm = StatusAlarm == 0 ? Color.LimeGreen : Color.Red;
+            ErrorAlarmCount++;
+            lbl_errorcoler.BackColor = ErrorAlarmCount % 2 == 1 ? alarm : Color.Transparent;
+            if (ErrorAlarmCount >= 6)
+            {
+                timer1.Enabled = false;
+                ErrorAlarmCount = 0;
+                lbl_errorcoler.BackColor = alarm;
+            }
+        }
+
+        #endregion
+
+        #region alarm, tax, store and proforma
+
+        /// <summary>
+        /// Stores the alarm kind (0 saved, 1 error), starts timer1, which flashes it, and returns
+        /// the kind stored.
+        /// </summary>
+        public int InsertFactorAlarm(byte statusAlarm)
+        {
+            StatusAlarm = statusAlarm;
+            timer1.Enabled = true;
+            return StatusAlarm;
+        }
+
+        /// <summary>
+        /// Fills the row's tax cells from its line value after the row discount: FMaliat at the
+        /// goods' maliatPercent and FAwarez at its ArzeshAfzodePercent, rounded to a whole amount,
+        /// the pairs the import file writes (JamMaliat/SMaliat, jamA/SArzesh). For example,
+        /// 10 × 150,000 at 6 and 3 percent gives 90,000 and 45,000. A percent not set counts as 0.
+        /// </summary>
+        public void CalcMaliatAwarez(TafziliMojodiKala kala, int rowIndex)
+        {
+            DataGridViewRow row = dataGridView1.Rows[rowIndex];
+            double net = Convert.ToDouble(row.Cells["FiKoll"].Value) - Convert.ToDouble(row.Cells["Discont"].Value);
+            row.Cells["FMaliat"].Value = Math.Round(net * Convert.ToDouble(kala.maliatPercent ?? 0) / 100);
+            row.Cells["FAwarez"].Value = Math.Round(net * Convert.ToDouble(kala.ArzeshAfzodePercent ?? 0) / 100);
+        }
+
+        /// <summary>
+        /// The tax columns and their total are shown only while check_maliatawarez is ticked, as
+        /// only then do they count in the totals and the import file.
+        /// </summary>
+        public void ShowHideMaliatAwarez()
+        {
+            FMaliat.Visible = check_maliatawarez.Checked;
+            FAwarez.Visible = check_maliatawarez.Checked;
+            lbl_maliatawarez.Visible = check_maliatawarez.Checked;
+        }
+
+        /// <summary>
+        /// combo_strh can be changed only while check_anbar is ticked, and then every row is put in
+        /// the store it shows. Nothing happens to the rows while an invoice loads.
+        /// </summary>
+        public void ChangeAnbar()
+        {
+            combo_strh.Enabled = check_anbar.Checked;
+            if (!FactorLoadComplete || !check_anbar.Checked || combo_strh.SelectedValue == null)
+                return;
+            StrhCodeKol = Convert.ToInt32(combo_strh.SelectedValue);
+            check_change = 0;
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                dataGridView1.Rows[i].Cells["StrhCode"].Value = StrhCodeKol;
+            check_change = 1;
+            FillDetails();
+        }
+
+        /// <summary>
+        /// A proforma is written as the same temporary file; only the status text sent to the
+        /// server names it a proforma. The title says which of the two saving makes.
+        /// </summary>
+        public void CheckPish()
+        {
+            Text = check_pish.Checked ? "پیش فاکتور " + Globals.GetFactorType(pafactorkind) : Globals.GetFactorType(pafactorkind);
+        }
+
         #endregion
     }
 }

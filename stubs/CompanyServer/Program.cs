@@ -74,9 +74,36 @@ hub.Map(app);
 
 // --- Account ---
 app.MapGet("api/hesab/testAdmin", () => Answer(0, "ارتباط با سرور برقرار است"));
+// The login form's kinds (Type): A the company's account; U, S and L a user of the company of that
+// type, U also a branch (O), which has no kind of its own; X (the login serial) is not served. The
+// answer is the user, with the company's AdminID and AdminType (its edition), the account's
+// CompanyName, SoftwareUSE and Access, and the user's LimitsH and LimitsK compressed, as the client
+// keeps them and sends them back in api/visitor/GetData.
 app.MapGet("api/hesab/Login", (HttpRequest q) => Locked(() =>
-    Q(q, "UserName") == Str(account["UserName"]) && Q(q, "Password") == Str(account["Password"])
-        ? Answer(0, Zip(Text(Public(account)))) : Answer(1, "نام کاربری یا کلمه عبور اشتباه است")));
+{
+    string kind = Q(q, "Type");
+    if (kind == "A" && Q(q, "UserName") == Str(account["UserName"]) && Q(q, "Password") == Str(account["Password"]))
+    {
+        var admin = Public(account);
+        admin["AdminID"] = company;
+        admin["AdminType"] = Str(account["Type"]);
+        return Answer(0, Zip(Text(admin)));
+    }
+    var user = kind is "U" or "S" or "L" ? Visitor("UserName", Q(q, "UserName")) : null;
+    if (user == null || Str(user["Password"]) != Q(q, "Password") || (Str(user["Type"]) != kind && !(kind == "U" && Str(user["Type"]) == "O")))
+        return Answer(1, "نام کاربری یا کلمه عبور اشتباه است");
+    if (Str(user["Status"]) != "A")
+        return Answer(1, "حساب کاربری غیر فعال است");
+    var answer = Pick(user, "ID", "UserName", "FullName", "Type");
+    answer["AdminID"] = company;
+    answer["AdminType"] = Str(account["Type"]);
+    answer["IsAdmin"] = 0;
+    foreach (var key in new[] { "CompanyName", "SoftwareUSE", "Access" })
+        answer[key] = account[key]?.DeepClone();
+    answer["LimitsH"] = Zip(Str(user["LimitsH"]));
+    answer["LimitsK"] = Zip(Str(user["LimitsK"]));
+    return Answer(0, Zip(Text(answer)));
+}));
 app.MapGet("api/hesab/CheckAdmin", (HttpRequest q) => Locked(() =>
 {
     if (QI(q, "ID") != company)
@@ -89,7 +116,13 @@ app.MapGet("api/hesab/CheckAdmin", (HttpRequest q) => Locked(() =>
 app.MapGet("api/admin/GetAdminInfo", (HttpRequest q) => Locked(() =>
     QI(q, "CompanyID") == company ? Answer(0, Zip(Text(new JsonArray(Public(account))))) : Answer(1, NoCompany)));
 app.MapGet("api/admin/CheckHolding", (HttpRequest q) => Locked(() =>
-    List(QI(q, "CID") == company ? Arr("holdings") : [], "شرکتی در هلدینگ شما ثبت نشده است")));
+    List(QI(q, "CID") == company ? Arr("holdings").Select(h => (JsonNode)Pick(h, "HID", "HName")) : [], "شرکتی در هلدینگ شما ثبت نشده است")));
+// A member company's stock as it last uploaded it (253: {Code, Mojody}), for frm_goodholdingbalance.
+app.MapGet("api/admin/GetHoldingMovjodi", (HttpRequest q) => Locked(() =>
+{
+    var h = QI(q, "CID") == company ? Arr("holdings").FirstOrDefault(x => Int(x["HID"]) == QI(q, "HID")) : null;
+    return h == null ? Answer(1, "این شرکت در هلدینگ شما نیست") : Answer(0, Zip(Text(h["Movjodi"] ?? new JsonArray())));
+}));
 app.MapPost("api/admin/SetSettings", async (HttpRequest q) =>
 {
     var d = Packed(await Body(q), "Data");
@@ -169,7 +202,8 @@ app.MapPost("api/admin/SaveData2", async (HttpRequest q) =>
     };
     lock (gate)
     {
-        Remove(Arr("uploads"), u => Int(u["Code"]) == Int(upload["Code"]) && Int(u["Page"]) == Int(upload["Page"]));
+        // Page 1 begins a whole upload again (single shot or first of pages): earlier pages go.
+        Remove(Arr("uploads"), u => Int(u["Code"]) == Int(upload["Code"]) && (Int(upload["Page"]) == 1 || Int(u["Page"]) == Int(upload["Page"])));
         Arr("uploads").Add(upload);
     }
     return Answer(0, Now());   // the client keeps it as the last upload's time (Convert.ToDateTime)
@@ -249,6 +283,7 @@ app.MapPost("api/visitor/SaveTransfare", async (HttpRequest q) =>
     t["Received"] = ShamsiNow();
     return Locked(() =>
     {
+        t["ID"] = Arr("transfers").Select(x => Int(x["ID"])).DefaultIfEmpty(0).Max() + 1;
         Arr("transfers").Add(t);
         var to = Visitor("ID", Str(t["Recivier"]));
         if (to != null)
@@ -256,6 +291,20 @@ app.MapPost("api/visitor/SaveTransfare", async (HttpRequest q) =>
         return Answer(0, "انتقال با موفقیت ثبت شد");
     });
 });
+// A user's transfers, newest first, as frm_transfares reads them: Transfare compressed again.
+app.MapGet("api/visitor/GetTransfares", (HttpRequest q) => Locked(() =>
+{
+    if (QI(q, "CompanyID") != company)
+        return Answer(1, NoCompany);
+    var sent = Arr("transfers").Where(t => Str(t["Recivier"]) == Q(q, "ID")).Reverse().Select(t =>
+    {
+        var c = t.DeepClone();
+        if (Str(c["Transfare"]) != "No")
+            c["Transfare"] = Zip(Text(c["Transfare"]));
+        return c;
+    });
+    return List(sent, "انتقالی برای این کاربر ثبت نشده است");
+}));
 
 // --- Visitors' requests (101 new customer, 102/105 receipts and payments, 103 location, 301 account card) ---
 JsonNode Named(JsonNode r)
@@ -285,7 +334,8 @@ app.MapPost("api/admin/AnswerToRequest", async (HttpRequest q) =>
     return Locked(() =>
     {
         var r = Request(Int(d["MessageID"]));
-        if (r == null || Int(r["Reciver"]) != Int(d["CompanyID"]))
+        // The answers of frm_request (frm_pay, frm_newcustomer, dialog_map) leave the receiver 0.
+        if (r == null || (Int(d["CompanyID"]) != 0 && Int(r["Reciver"]) != Int(d["CompanyID"])))
             return Answer(1, "درخواست یافت نشد");
         r["Answer"] = Str(d["Answer"]);
         r["Status"] = "A";
@@ -347,6 +397,23 @@ app.MapGet("api/MessageBox/GetAllMessage", (HttpRequest q) => Locked(() =>
             : Int(m["SenderID"]) == user || Int(m["ReceiverID"]) == user) && InRange(Str(m["SenderDate"]), Q(q, "SDate"), Q(q, "EDate"))),
         "پیامی یافت نشد");
 }));
+// A new message of the company's admin (frm_message): it goes to the support, as sent (MStatus 2).
+app.MapPost("api/MessageBox/SendMessage", async (HttpRequest q) =>
+{
+    var m = Packed(await Body(q), "data").AsObject();
+    if (Int(m["SenderID"]) != company)
+        return Answer(1, NoCompany);
+    return Locked(() =>
+    {
+        m["ID"] = Arr("messages").Select(x => Int(x["ID"])).DefaultIfEmpty(0).Max() + 1;
+        m["ReceiverID"] = 1;
+        m["SenderDate"] = ShamsiNow();
+        m["Status"] = "A";
+        m["MStatus"] = 2;
+        Arr("messages").Add(m);
+        return Answer(0, "پیام شما ارسال شد");
+    });
+});
 app.MapGet("api/MessageBox/ReadMessage", (HttpRequest q) => Locked(() =>
 {
     int user = QI(q, "user");

@@ -2,7 +2,8 @@
 // System.Data.SqlClient (prelogin without encryption, login7, SQL batches, RPC sp_executesql,
 // result sets, row counts, errors, transactions) and keeps each database in a SQLite file.
 // A database that a login or USE names is made on first use from the schema file beside this
-// program: prireren.sql for a name beginning with "Pelbenia", solrirex.sql for any other.
+// program: prireren.sql for a name beginning with "Pelbenia", welvalix.sql for one beginning with
+// "WELVALIX", solrirex.sql for any other.
 // "master" lists the databases (sysdatabases / sys.databases).
 //
 //   dotnet SqlServer.dll [--port 1433] [--data <folder for the .db files>] [--log]
@@ -82,7 +83,8 @@ namespace SqlServerStandIn
                 string path = Path.Combine(DataDir, (existing ?? name) + ".db");
                 if (existing != null)
                     return path;
-                string schema = Path.Combine(SchemaDir, name.StartsWith("Pelbenia", StringComparison.OrdinalIgnoreCase) ? "prireren.sql" : "solrirex.sql");
+                string schema = Path.Combine(SchemaDir, name.StartsWith("Pelbenia", StringComparison.OrdinalIgnoreCase) ? "prireren.sql"
+                    : name.StartsWith("WELVALIX", StringComparison.OrdinalIgnoreCase) ? "welvalix.sql" : "solrirex.sql");
                 string temp = path + ".new";
                 File.Delete(temp);
                 int rc = raw.sqlite3_open(temp, out sqlite3 db);

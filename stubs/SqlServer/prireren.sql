@@ -121,7 +121,8 @@ CREATE TABLE Stores (
 CREATE TABLE CountVolumes (
     CID BIGINT PRIMARY KEY NOT NULL,
     Cname NVARCHAR,
-    CEngName NVARCHAR
+    CEngName NVARCHAR,
+    [default] BIT
 );
 
 -- Goods: T1 is the stock, Visible 0 means the good is in use.

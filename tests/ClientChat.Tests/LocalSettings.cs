@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ClientChat.DataBase;
 using ClientChat.Models.MDalleVan;
 using Xunit;
 
@@ -9,16 +8,16 @@ using Xunit;
 namespace ClientChat.Tests
 {
     /// <summary>
-    /// The program's local settings database (%ProgramData%\DalleVan\MDalleVan.db) with the two
-    /// settings tables and the titles the tests read, and session 1 logged in. It is removed when
-    /// the tests end, and a database that was there before is put back.
+    /// The program's local settings database (%ProgramData%\DalleVan\MDalleVan.db), made as the
+    /// program makes it on first use (the shipped MDalleVan.sql, then every upgrade step), with
+    /// session 1 logged in. It is removed when the tests end, and a database that was there before
+    /// is put back.
     /// </summary>
     internal static class LocalSettings
     {
         public const int Session = 1;
 
-        private static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DalleVan");
-        private static readonly string file = Path.Combine(folder, "MDalleVan.db");
+        private static readonly string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DalleVan", "MDalleVan.db");
         private static bool made;
 
         public static void Ensure()
@@ -26,9 +25,11 @@ namespace ClientChat.Tests
             if (made)
                 return;
             made = true;
-            Directory.CreateDirectory(folder);
             string backup = file + ".beforetests";
-            if (File.Exists(file))
+            // A backup that is there already is left from a run that was stopped: it is kept.
+            if (File.Exists(backup))
+                File.Delete(file);
+            else if (File.Exists(file))
                 File.Move(file, backup);
             AppDomain.CurrentDomain.DomainUnload += (s, e) =>
             {
@@ -36,19 +37,7 @@ namespace ClientChat.Tests
                 if (File.Exists(backup))
                     File.Move(backup, file);
             };
-            var db = new SqliteDataBase();
-            db.open();
-            db.ExecuteSQL(
-                "create table TTitleSettings (ID integer primary key autoincrement, Name text, DataType text, Access int, DefaultValue text);" +
-                "create table TValueSettings (ID integer primary key autoincrement, TitleID int, Value text, SessionID int);" +
-                "insert into TTitleSettings (Name, DataType, Access, DefaultValue) values " +
-                "('ServerAddress', 'String', 1, 'http://localhost:5000/'), ('Access', 'String', 1, ''), " +
-                "('UserType', 'char', 1, 'M'), ('DBName', 'String', 1, ''), " +
-                "('AdminID', 'int', 1, '0'), ('ID', 'int', 1, '0'), ('UserName', 'String', 1, ''), ('IsAdmin', 'int', 1, '0'), " +
-                "('DBServer', 'String', 1, ''), ('UserID', 'String', 1, ''), ('PasswordSa', 'String', 1, ''), ('SoftwareUSE', 'String', 1, 'No'), " +
-                "('Hesabs', 'String', 1, ''), ('Factor_Forosh', 'int', 1, '-1'), ('Factor_Pish', 'int', 1, '-1'), " +
-                "('Factor_Kharid', 'int', 1, '-1'), ('Factor_BackForosh', 'int', 1, '-1');");
-            db.Close();
+            Sessions.with().Insert(new Sessions { ID = Session, FullName = "tests", UserName = "tests", Status = 1, Serial = "" });
             Properties.Settings.Default.SessionID = Session;
             ValueSettings.SetFirst(Session);
         }

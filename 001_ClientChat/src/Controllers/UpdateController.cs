@@ -378,7 +378,7 @@ namespace ClientChat.Controllers
                 else
                 {
                     r.StatusCode = HttpStatusCode.NotFound;
-                    r.Content = new StringContent("خطایی در زمان چاپ رخ داده است ،فایل گزارش پیدا نشد\nRptResEnglishFactor.frx\nبه تنظیمات بخش گزارش ها بروید");
+                    r.Content = new StringContent("خطایی در زمان چاپ رخ داده است ،فایل گزارش پیدا نشد\nRptResPoz.frx\nبه تنظیمات بخش گزارش ها بروید");
                 }
             }
             catch (Exception)

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SQLite;
+using System.IO;
 using System.Threading.Tasks;
 
 namespace ClientChat.DataBase
@@ -37,7 +38,16 @@ namespace ClientChat.DataBase
 
         public SqliteDataBase()
         {
-            InitialDatabase(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\DalleVan\\MDalleVan.db", "<DATABASE_PASSWORD>");
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\DalleVan";
+            InitialDatabase(folder + "\\MDalleVan.db", "<DATABASE_PASSWORD>");
+            // A missing file is made from the schema shipped beside the program (MDalleVan.sql), and
+            // every upgrade step then runs on it.
+            if (!File.Exists(folder + "\\MDalleVan.db"))
+            {
+                Directory.CreateDirectory(folder);
+                ExecuteSQLTransAction(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MDalleVan.sql")));
+                Models.MDalleVan.TDataBase.with().UpgradeDataBase(0);
+            }
         }
 
         public void InitialDatabase(string dataSource, string pass)

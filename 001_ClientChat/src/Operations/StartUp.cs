@@ -5,16 +5,15 @@ using System.Web.Http;
 
 namespace ClientChat.Operations
 {
-    class LocalServer
-    {
-    }
     class Startup
     {
         public void Configuration(IAppBuilder app)
         {
-            // Disposing the configuration at the end of this block leaves the pipeline holding a
-            // disposed object.
-            using (HttpConfiguration httpConfiguration = new HttpConfiguration())
+            // CORS comes first, so its headers are on every answer, Web API's included.
+            app.UseCors(CorsOptions.AllowAll);
+            // The configuration is not disposed here: Web API keeps using it for every request
+            // while the server runs.
+            HttpConfiguration httpConfiguration = new HttpConfiguration();
             {
                 // Web API configuration and services
                 // Web API routes
@@ -34,9 +33,6 @@ namespace ClientChat.Operations
                     new System.Net.Http.Headers.MediaTypeHeaderValue("text/html"));
                 app.UseWebApi(httpConfiguration);
             }
-            // CORS is registered after Web API, so Web API responses go out before this middleware
-            // runs.
-            app.UseCors(CorsOptions.AllowAll);
             app.Map("/signalr", map =>
             {
                 // The SignalR branch gets its own CORS so cross-origin hub clients can connect

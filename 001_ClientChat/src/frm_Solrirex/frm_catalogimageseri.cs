@@ -55,6 +55,10 @@ namespace ClientChat.frm_Solrirex
             catch (Exception)
             {
                 MessageBox.Show("خطایی در بازیابی اطلاعات");
+                // A missing or unreadable file starts both lists empty; Load gives them columns.
+                Categoris = new DataTable();
+                Series = new DataTable();
+                dataGridCategory.DataSource = Categoris;
             }
         }
         public  void FillList(DataTable dt)

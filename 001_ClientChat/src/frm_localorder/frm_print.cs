@@ -193,12 +193,12 @@ namespace ClientChat.frm_localorder
                     on pr.ReportID equals R.ID
                     select new
                     {
-                        PID = pr.PrinterID,
-                        RID = pr.ReportID,
-                        PRstatus = pr.Status,
-                        pname = P.Name,
-                        Rname = R.Name,
-                        Printer = P.Printer,
+                        PrinterID = pr.PrinterID,
+                        ReportID = pr.ReportID,
+                        Status = pr.Status,
+                        Printer = P.Name,
+                        Report = R.Name,
+                        PrinterHardName = P.Printer,
                         ReportFileName = R.FileName,
                         ReportCategory = R.Category
                     };

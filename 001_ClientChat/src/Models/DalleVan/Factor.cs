@@ -322,10 +322,12 @@ namespace ClientChat.Models.DalleVan
 
                 report2.Prepare();
                 FastReport.Export.Pdf.PDFExport pdf = new FastReport.Export.Pdf.PDFExport();
-                report2.Export(pdf,"D:\\filename.pdf");
+                // The PDF goes to the temporary folder: a fixed drive (D:) is not on every computer.
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "filename.pdf");
+                report2.Export(pdf, file);
                 
                 report2.Dispose();
-                rt = "D:\\filename.pdf";
+                rt = file;
             }
             catch (Exception ex)
             {

@@ -44,14 +44,17 @@ namespace ClientChat.Models.Prireren
         }
 
         /// <summary>
-        /// True when the account has accounts under it: its strCode path is part of another's.
+        /// True when the account has accounts under it: another's strCode path begins with its own.
         /// </summary>
         public bool CheckParentChield(long code)
         {
             using (PrirerenContextDataContext context = new PrirerenContextDataContext(ValueSettings.ReadString("LocalConnectionString")))
             {
-                string path = "\\" + code + "\\";
-                return context.Books.Any(x => x.BID != code && x.strCode.Contains(path));
+                Book b = context.Books.FirstOrDefault(x => x.BID == code);
+                if (b == null)
+                    return false;
+                string path = b.strCode + "\\";
+                return context.Books.Any(x => x.strCode.StartsWith(path));
             }
         }
     }
