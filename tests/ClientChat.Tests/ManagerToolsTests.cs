@@ -36,7 +36,8 @@ namespace ClientChat.Tests
             // The forms' async handlers go on on this thread, in Until and while a dialog is open;
             // Mono's controls would otherwise put in their own context when they are made.
             WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new ThisThread());
+            ThisThread.Drop();
+            ThisThread.Install();
         }
 
         public void Dispose()
@@ -294,31 +295,80 @@ namespace ClientChat.Tests
         /// <summary>Runs the message loop until the condition holds; fails after 20 s.</summary>
         private static void Until(Func<bool> condition, string what)
         {
+            ThisThread.Install();
             var clock = Stopwatch.StartNew();
             while (!condition())
             {
                 Assert.True(clock.ElapsedMilliseconds < 20000, "timed out waiting for " + what);
                 Application.DoEvents();
+                ThisThread.Run();
                 Thread.Sleep(20);
             }
         }
 
         /// <summary>
-        /// Runs what the forms' awaits post on the test's thread, from its message loop. Mono's
-        /// WindowsFormsSynchronizationContext posts to one control made on the first thread that
-        /// used it, which may be an earlier test's thread that no longer pumps.
+        /// Runs what the forms' awaits post on the test's thread: in Until, and from the message loop
+        /// when the dialogs' timer finds work (later, so that a dialog it opens is answered by that
+        /// timer). Mono's WindowsFormsSynchronizationContext posts to one control made on the first
+        /// thread that used it, which may be an earlier test's thread that no longer pumps.
         /// </summary>
         private sealed class ThisThread : SynchronizationContext
         {
-            private readonly Control pump = new Control();
+            private static readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            [ThreadStatic] private static Control pump;
+            private readonly int owner = Thread.CurrentThread.ManagedThreadId;
 
-            public ThisThread() => _ = pump.Handle;
+            public override void Post(SendOrPostCallback d, object state) => posted.Enqueue(() => d(state));
 
-            public override void Post(SendOrPostCallback d, object state) => pump.BeginInvoke(d, state);
-
-            public override void Send(SendOrPostCallback d, object state) => pump.Invoke(d, state);
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                if (Thread.CurrentThread.ManagedThreadId == owner)
+                {
+                    d(state);
+                    return;
+                }
+                using (var done = new ManualResetEventSlim())
+                {
+                    posted.Enqueue(() => { try { d(state); } finally { done.Set(); } });
+                    done.Wait();
+                }
+            }
 
             public override SynchronizationContext CreateCopy() => this;
+
+            /// <summary>
+            /// Makes this the thread's context in place of xunit's, which would wait after the test
+            /// for the forms' async handlers whose work no one runs then.
+            /// </summary>
+            public static void Install()
+            {
+                if (!(SynchronizationContext.Current is ThisThread))
+                    SynchronizationContext.SetSynchronizationContext(new ThisThread());
+            }
+
+            /// <summary>What an earlier test left in the queue goes with its forms.</summary>
+            public static void Drop()
+            {
+                while (posted.TryDequeue(out _)) { }
+            }
+
+            public static void Run()
+            {
+                while (posted.TryDequeue(out Action next))
+                    next();
+            }
+
+            /// <summary>On the thread of the dialogs' timer.</summary>
+            public static void RunLater()
+            {
+                if (pump == null)
+                {
+                    pump = new Control();
+                    _ = pump.Handle;
+                }
+                if (!posted.IsEmpty)
+                    pump.BeginInvoke((Action)Run);
+            }
         }
 
         /// <summary>
@@ -335,8 +385,10 @@ namespace ClientChat.Tests
 
             public Dialogs()
             {
+                ThisThread.Install();
                 timer.Tick += (s, e) =>
                 {
+                    ThisThread.RunLater();
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !seen.Contains(f)).ToList())
                     {
                         if (f is frm_dialogs dialog)

@@ -35,7 +35,7 @@ namespace ClientChat.Tests
             ValueSettings.write("online_bank", "1-2-1");
             string shownAddress = null, shownBank = null;
             var confirmations = new System.Collections.Generic.List<string>();
-            Drive(() => new frmonline_settings(), (form, tick) =>
+            FormDriver.Drive(() => new frmonline_settings(), (form, tick) =>
             {
                 var dialog = Application.OpenForms.OfType<frm_dialogs>().FirstOrDefault();
                 if (dialog != null)
@@ -77,56 +77,5 @@ namespace ClientChat.Tests
 
         private static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-
-        /// <summary>
-        /// Makes the form and shows it modally, calling step every 100 ms with the tick's number
-        /// (from 1) until the form closes; step returning true closes it. The form's awaits resume
-        /// on its own thread, and the thread's synchronization context is put back afterwards:
-        /// Mono's WindowsFormsSynchronizationContext resumes them on the thread that first used it,
-        /// which may be another test's.
-        /// </summary>
-        private static T Drive<T>(Func<T> create, Func<T, int, bool> step) where T : Form
-        {
-            int ticks = 0;
-            bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
-            SynchronizationContext previous = SynchronizationContext.Current;
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            try
-            {
-                T form = create();
-                SynchronizationContext.SetSynchronizationContext(new FormContext(form));
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    timer.Tick += (s, e) =>
-                    {
-                        if (step(form, ++ticks) || ticks > 600)
-                            form.Close();
-                    };
-                    timer.Start();
-                    form.ShowDialog();
-                }
-                return form;
-            }
-            finally
-            {
-                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
-                SynchronizationContext.SetSynchronizationContext(previous);
-            }
-        }
-
-        private sealed class FormContext : SynchronizationContext
-        {
-            private readonly Form form;
-
-            public FormContext(Form form) { this.form = form; }
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                if (!form.IsDisposed && form.IsHandleCreated)
-                    form.BeginInvoke(d, state);
-            }
-
-            public override void Send(SendOrPostCallback d, object state) => form.Invoke(d, state);
-        }
     }
 }
