@@ -18,7 +18,7 @@ namespace ClientChat.Tests
     // The online shop's orders as the panel's online tab hands them on: frmonline_factor loads an
     // order from the shop (the company server stand-in), registers it in the accounting database
     // (the SQL Server stand-in) and sets its status in the shop; the tab's status button calls
-    // frmonline_factor.ChangeFactorStatus.
+    // frmonline_factor.ChangeFactorStatus, and its stock button frm_panel.UpdateInventory.
     public class OnlineShopOrderTests : IClassFixture<CompanyServerFixture>, IClassFixture<SqlServerFixture>
     {
         private readonly string shop;
@@ -157,6 +157,20 @@ namespace ClientChat.Tests
             Assert.Equal(0, Select("SELECT GoodsCode FROM tbl_Factor WHERE TitleCode <> 2").Rows.Count);
             Assert.Equal(0, Select("SELECT Sanad_Num FROM tbl_Document WHERE Sanad_Num > 1").Rows.Count);
             Assert.Equal(0, ShopStatus(502));
+        }
+
+        // The tab's stock button sends the stock of the store set for the uploads to the shop.
+        [Fact]
+        public async System.Threading.Tasks.Task TheStoresStockIsSentToTheShop()
+        {
+            ValueSettings.write("DBName", "SolrirexOnlineStock");
+            var sent = await frm_panel.UpdateInventory(1);
+            Assert.Equal(0, sent.status);
+            var expected = Select("SELECT Code, Mojody FROM FUN_GetStoreMojody(1)").Rows.Cast<DataRow>()
+                .Select(r => Convert.ToInt64(r["Code"]) + ":" + Math.Round(Convert.ToDouble(r["Mojody"]), 2)).OrderBy(x => x).ToList();
+            Assert.Contains("1001:120", expected);
+            var state = JObject.Parse(new WebClient { Encoding = Encoding.UTF8 }.DownloadString(shop + "standin/state"));
+            Assert.Equal(expected, state["inventory"]["Items"].Select(i => (string)i["ACode"] + ":" + (double)i["Count"]).OrderBy(x => x));
         }
 
         // The tab's status button: the shop takes the new status; an order it does not know, or

@@ -46,35 +46,13 @@ namespace ClientChat.Tests
         }
     }
 
-    // The accounting database through the program's own Database class, the OleDb replacement and
-    // the Prireren LINQ to SQL context, served by the SQL Server stand-in from its seeded schema.
+    // The accounting database through the program's own Database class and the Prireren LINQ to
+    // SQL context, served by the SQL Server stand-in from its seeded schema.
     public class SqlServerTests : IClassFixture<SqlServerFixture>
     {
         private readonly SqlServerFixture server;
 
         public SqlServerTests(SqlServerFixture server) { this.server = server; }
-
-        /// <summary>
-        /// new OleDbCommand(sql, connection, transaction).ExecuteNonQuery() with the program's
-        /// OleDb replacement: the test project also sees System.Data's OleDb types of the same
-        /// names, so the replacement is reached through the connection's assembly.
-        /// </summary>
-        private static int OleDbCommand(string sql, object connection, object transaction)
-        {
-            Type command = connection.GetType().Assembly.GetType("System.Data.OleDb.OleDbCommand");
-            Type transactionType = connection.GetType().Assembly.GetType("System.Data.OleDb.OleDbTransaction");
-            object instance = command.GetConstructor(new[] { typeof(string), connection.GetType(), transactionType })
-                .Invoke(new[] { sql, connection, transaction });
-            try
-            {
-                return (int)command.GetMethod("ExecuteNonQuery").Invoke(instance, null);
-            }
-            catch (System.Reflection.TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
-        }
 
         [Fact]
         public void DatabaseSelectAndExecuteSqlReachTheSeededDatabase()
@@ -101,32 +79,6 @@ namespace ClientChat.Tests
             Assert.Equal(0, db.select("SELECT Code FROM tbl_NoSuchTable").Rows.Count);
             Assert.Contains("tbl_NoSuchTable", db.HasError);
             Assert.Equal(-1, db.ExecuteSQL("UPDATE tbl_Goods SET NoSuchColumn = 1"));
-
-            db.open();
-            var error = Assert.Throws<SqlException>(() => OleDbCommand("SELECT NoSuchColumn FROM tbl_Goods", db.con, null));
-            Assert.Equal(207, error.Number);
-            db.Close();
-        }
-
-        [Fact]
-        public void OleDbTransactionCommitsAndRollsBack()
-        {
-            var db = new Database(server.Server, "SolrirexTransactions", "sa", "");
-            db.con.Open();
-            var transaction = db.con.BeginTransaction();
-            OleDbCommand("INSERT INTO tbl_Document (Sanad_Num, SanadDate, KolCode, MoeenCode, TafsiliCode, Comment, Bed, Bes) VALUES (2, '1403/02/01', 1, 1, 1, 'دریافت', 500000, 0);" +
-                             "INSERT INTO tbl_Document (Sanad_Num, SanadDate, KolCode, MoeenCode, TafsiliCode, Comment, Bed, Bes) VALUES (2, '1403/02/01', 2, 1, 1, 'دریافت', 0, 500000);",
-                             db.con, transaction);
-            transaction.Commit();
-
-            transaction = db.con.BeginTransaction();
-            OleDbCommand("DELETE FROM tbl_Document WHERE Sanad_Num = 2", db.con, transaction);
-            transaction.Rollback();
-            db.Close();
-
-            DataTable voucher = db.select("SELECT count(*) AS Rows, sum(Bed) AS Bed FROM tbl_Document WHERE Sanad_Num = 2");
-            Assert.Equal(2, Convert.ToInt32(voucher.Rows[0]["Rows"]));
-            Assert.Equal(500000.0, Convert.ToDouble(voucher.Rows[0]["Bed"]));
         }
 
         [Fact]
