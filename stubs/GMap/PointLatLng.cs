@@ -18,8 +18,6 @@ namespace GMap.NET
 
         public double Lng { get; set; }
 
-        public bool IsEmpty => Lat == 0 && Lng == 0;
-
         public override string ToString()
         {
             return string.Format(CultureInfo.InvariantCulture, "{{Lat={0}, Lng={1}}}", Lat, Lng);

@@ -23,8 +23,6 @@ namespace ClientChat.Operations
         /// </summary>
         public List<string> Urls { get; } = new List<string>();
 
-        public bool Running => server != null;
-
         /// <summary>
         /// Starts the server; false, with the reason in Error, when it cannot listen (the port is
         /// taken, or the program may not open it).
