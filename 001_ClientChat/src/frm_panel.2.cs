@@ -966,6 +966,8 @@ namespace ClientChat
         {
             if (loadComplete)
             {
+                // The delete button is hidden in the combined status view only.
+                btn_delfactors.Visible = !RadioAB.Checked;
                 if (RadioAB.Checked == true)
                 {
                     if (combo_visitors.SelectedIndex <= 0)
@@ -974,8 +976,6 @@ namespace ClientChat
                         check_date.Checked = true;
                     }
                     await GetAllFactors(ValueSettings.Readint("AdminID"), GetVisitorID(), 'Z', farsiCalendar1.Value.GregorianSelectedDate.ToShortDateString(), farsiCalendar2.Value.GregorianSelectedDate.ToShortDateString());
-                    // The delete button is hidden in the combined status view.
-                    btn_delfactors.Visible = false;
 
                 }
             }

@@ -113,6 +113,26 @@ namespace ClientChat.Tests
             Assert.Equal(first.Concat(new[] { added + " فروشگاه تازه" }).OrderBy(x => x), reloaded.OrderBy(x => x));
         }
 
+        // "همه" hides the delete of the selected orders; the views of one status show it again.
+        [Fact]
+        public void DeleteOfSelectedOrdersComesBackAfterTheCombinedView()
+        {
+            var panel = new frm_panel();
+            var shown = new List<bool>();
+            Drive(panel, tick =>
+            {
+                if (!Field<bool>(panel, "loadComplete"))
+                    return tick > 300;
+                Field<TabControl>(panel, "main_tab").SelectedTab = Field<TabPage>(panel, "tab_factors");
+                Field<RadioButton>(panel, "RadioAB").Checked = true;
+                shown.Add(Field<Button>(panel, "btn_delfactors").Visible);
+                Field<RadioButton>(panel, "radioA").Checked = true;
+                shown.Add(Field<Button>(panel, "btn_delfactors").Visible);
+                return true;
+            });
+            Assert.Equal(new[] { false, true }, shown);
+        }
+
         // A job behind a refused gate stays closed: the map (503) says so and opens nothing.
         [Fact]
         public void RefusedGateShowsItsRefusalAndOpensNothing()

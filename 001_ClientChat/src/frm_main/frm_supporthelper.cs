@@ -51,10 +51,10 @@ namespace ClientChat.frm_main
             try
             {
                 var db = new Database(txt_servername.Text, txt_dbname.Text, check_usersa.Checked ? "Sa" : "", BineryOperations.Compress.compress(txt_pass.Text));
-                db.select(txt_sqlquery.Text);
+                var result = db.select(txt_sqlquery.Text);
                 if (db.HasError == "")
                 {
-                    dataGridView1.DataSource = db.select(txt_sqlquery.Text);
+                    dataGridView1.DataSource = result;
                     label1.Text = "واکشی و اجرای دستورات  موفقیت آمیز بود";
                 }
                 else

@@ -139,7 +139,7 @@ namespace ClientChat.Model.Solrirex
         public static string TABLE_NAME = "VW_AccountCard";
         /// <summary>
         /// The request body must carry SDate, EDate, KolCode, MoeenCode and TafsiliCode; the casts
-        /// throw if a code is missing, and the date range used in the query is fixed in the SQL.
+        /// throw if a code is missing.
         /// </summary>
         public async Task<string> GetAsyncAccountCard(MessageRequest mr)
         {
@@ -154,9 +154,9 @@ namespace ClientChat.Model.Solrirex
             string JsonResult = await Task.Run(() =>
             {
 
-                string Layout = "SELECT *  FROM VW_AccountCard where    KolCode=" + kolcode + " and MoeenCode=" + moeencode + " and TafsiliCode=" + tafsilicode + " and SanadDate between '1391/01/01' and '1394/01/16'";
+                string Layout = "SELECT *  FROM VW_AccountCard where    KolCode=" + kolcode + " and MoeenCode=" + moeencode + " and TafsiliCode=" + tafsilicode + " and SanadDate between ? and ?";
                 Database db = new Database();
-                string JsonContent = JsonConvert.SerializeObject(db.select(Layout), new DataTableConverter());
+                string JsonContent = JsonConvert.SerializeObject(db.select(Layout, sDate, eDate), new DataTableConverter());
                 return JsonContent;
             });
             return JsonResult;
