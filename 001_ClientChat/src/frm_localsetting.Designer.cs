@@ -60,6 +60,7 @@ namespace ClientChat
             this.btn_seluser = new System.Windows.Forms.Button();
             this.lbl_seluser = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
+            this.btn_accountsettings = new System.Windows.Forms.Button();
             this.groupboxserver.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -461,12 +462,28 @@ namespace ClientChat
             this.label6.TabIndex = 96;
             this.label6.Text = "کاربر نرم افزار حسابداری";
             // 
+            // btn_accountsettings
+            // 
+            this.btn_accountsettings.BackColor = System.Drawing.Color.SteelBlue;
+            this.btn_accountsettings.FlatAppearance.BorderSize = 0;
+            this.btn_accountsettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_accountsettings.Font = new System.Drawing.Font("Benyamin", 8.25F);
+            this.btn_accountsettings.ForeColor = System.Drawing.Color.White;
+            this.btn_accountsettings.Location = new System.Drawing.Point(187, 316);
+            this.btn_accountsettings.Name = "btn_accountsettings";
+            this.btn_accountsettings.Size = new System.Drawing.Size(301, 30);
+            this.btn_accountsettings.TabIndex = 99;
+            this.btn_accountsettings.Text = "ویژه نرم افزار حسابداری شما";
+            this.btn_accountsettings.UseVisualStyleBackColor = false;
+            this.btn_accountsettings.Click += new System.EventHandler(this.btn_accountsettings_Click);
+            // 
             // frm_localsetting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(207)))), ((int)(((byte)(222)))), ((int)(((byte)(255)))));
             this.ClientSize = new System.Drawing.Size(736, 358);
+            this.Controls.Add(this.btn_accountsettings);
             this.Controls.Add(this.btn_seluser);
             this.Controls.Add(this.lbl_seluser);
             this.Controls.Add(this.label6);
@@ -541,6 +558,7 @@ namespace ClientChat
         private System.Windows.Forms.Button btn_seluser;
         private System.Windows.Forms.Label lbl_seluser;
         private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Button btn_accountsettings;
 
     }
 }
