@@ -48,6 +48,15 @@ namespace ClientChat.DataBase
                 ExecuteSQLTransAction(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MDalleVan.sql")));
                 Models.MDalleVan.TDataBase.with().UpgradeDataBase(0);
             }
+            // A missing reports folder is made from the report files shipped beside the program
+            // (Reports\Category\Name.frx).
+            string reports = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+            if (!Directory.Exists(folder + "\\Reports"))
+                foreach (string report in Directory.GetFiles(reports, "*.frx", SearchOption.AllDirectories))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(folder + "\\Reports" + report.Substring(reports.Length)));
+                    File.Copy(report, folder + "\\Reports" + report.Substring(reports.Length));
+                }
         }
 
         public void InitialDatabase(string dataSource, string pass)
