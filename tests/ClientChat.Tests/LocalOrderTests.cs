@@ -40,7 +40,7 @@ namespace ClientChat.Tests
             ValueSettings.write("Hesabs", codes.ToString());
         }
 
-        private static void AddWaiter(string userName, string fullName)
+        internal static void AddWaiter(string userName, string fullName)
         {
             // As frm_users adds one: the default password, active, a waiter.
             Assert.True(LocalUser.With().InsertUser(new LocalUser
@@ -51,7 +51,7 @@ namespace ClientChat.Tests
         }
 
         /// <summary>A tablet's request, on the thread pool while this thread keeps the panel.</summary>
-        private static HttpResponseMessage Tablet(HttpMethod method, string path, string device = null, int user = 0, string body = null, string origin = null)
+        internal static HttpResponseMessage Tablet(HttpMethod method, string path, string device = null, int user = 0, string body = null, string origin = null)
         {
             return Task.Run(async () =>
             {
@@ -75,7 +75,7 @@ namespace ClientChat.Tests
             }).Result;
         }
 
-        private static string Text(HttpResponseMessage response)
+        internal static string Text(HttpResponseMessage response)
         {
             return response.Content.ReadAsStringAsync().Result;
         }
@@ -92,7 +92,7 @@ namespace ClientChat.Tests
             return list.Items.Cast<string>().ToList();
         }
 
-        private static void WithPanel(Action<frm_localpanel> body)
+        internal static void WithPanel(Action<frm_localpanel> body)
         {
             using (var panel = new frm_localpanel())
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -18,7 +19,7 @@ namespace ClientChat.Tests
     /// The settings forms as frm_panel opens them (frm_setting, behind its gate 502, which these
     /// tests begin behind): the accounting database, the account coding (frm_coding for Solrirex,
     /// frmsokan_coding for Prireren) that Globals.CheckCode reads, and the panel's timers, against
-    /// the SQL Server and company server stand-ins.
+    /// the SQL Server and company server stand-ins; and frm_localsetting, the local order mode's.
     /// </summary>
     public class SettingsFormsTests : IClassFixture<SqlServerFixture>, IClassFixture<CompanyServerFixture>, IDisposable
     {
@@ -188,6 +189,49 @@ namespace ClientChat.Tests
             Assert.True(Globals.CheckCode());
             Assert.Equal("1002", Hesab.GetAccountCode(Hesab.Dealer));
             Assert.Equal("101", Hesab.GetAccountCode(Hesab.Prize));
+        }
+
+        // The local order mode's settings (frm_localsetting): its account button tests the database
+        // and opens frm_coding; with the codes saved there a tablet's order becomes an invoice with
+        // its voucher, and the invoice's PDF comes from the report shipped with the program.
+        [Fact]
+        public void CodesSetFromTheLocalSettingsMakeATabletsOrderAnInvoiceWithItsVoucher()
+        {
+            UseSolrirexDatabase();
+            var form = new frm_localsetting();
+            using (var ui = new Ui())
+            {
+                ui.On("frm_coding", f =>
+                {
+                    for (int row = 0; row < SolrirexAccounts.Length; row++)
+                        PickAccount(f, ui, row, SolrirexAccounts[row]);
+                    Field<Button>(f, "btn_sabt").PerformClick();
+                });
+                Drive(form, tick =>
+                {
+                    if (tick == 2)
+                        Field<Button>(form, "btn_accountsettings").PerformClick();
+                    return ui.Shown.Contains("frm_coding") && !Application.OpenForms.OfType<frm_coding>().Any(f => f.Visible);
+                });
+                Assert.Contains("تنظیمات در سرور ذخیره شد", ui.Messages);
+            }
+            int number = 0;
+            HttpResponseMessage pdf = null;
+            LocalOrderTests.AddWaiter("nima", "نیما کریمی");
+            LocalOrderTests.WithPanel(panel =>
+            {
+                int id = (int)JArray.Parse(LocalOrderTests.Text(LocalOrderTests.Tablet(HttpMethod.Get, "api/user/Login/nima/123456/tablet-5")))[0]["ID"];
+                string order = "{\"FactorHead\":{\"FactorNumber\":0,\"TableNumber\":1,\"Hesab\":\"\",\"Des\":\"\",\"Discount\":0,\"Coin\":0,\"Service\":0,\"Maliat\":0,\"Bank\":0,\"Pocket\":0}," +
+                               "\"FactorRows\":[{\"ProductCode\":1001,\"Count\":2,\"Price\":25000,\"Comment\":\"\"}],\"Print\":1}";
+                number = (int)JObject.Parse(LocalOrderTests.Text(LocalOrderTests.Tablet(HttpMethod.Post, "api/Update/SaveFactor", "tablet-5", id, order)))["Num"];
+                pdf = LocalOrderTests.Tablet(HttpMethod.Get, "api/Update/PDFFactor/" + number + "/0");
+            });
+            Factor invoice = Factor.with().GetFactorByFactorNumber(number, 1).Single();
+            Assert.Equal((1001L, 2.0), (invoice.GoodsCode, invoice.Tedad));
+            var voucher = new Database().select("SELECT Bed, Bes FROM tbl_Document WHERE Sanad_Num = " + invoice.Sanad_Num).Rows.Cast<System.Data.DataRow>().ToList();
+            Assert.True(voucher.Count > 1 && voucher.Sum(r => Convert.ToDecimal(r["Bed"])) == voucher.Sum(r => Convert.ToDecimal(r["Bes"])));
+            Assert.Equal(HttpStatusCode.OK, pdf.StatusCode);
+            Assert.StartsWith("%PDF", LocalOrderTests.Text(pdf));
         }
 
         // The panel's timers (btn_savesetting): times of 10 minutes or more are kept with their
