@@ -208,14 +208,34 @@ app.MapPost("api/admin/SaveData2", async (HttpRequest q) =>
     }
     return Answer(0, Now());   // the client keeps it as the last upload's time (Convert.ToDateTime)
 });
+// A user gets of the last upload only what the limits it sends allow (Limits: its LimitsH or
+// LimitsK as the login gave them, compressed): accounts (252) and phone book (254) under its
+// "kol,moeen" pairs; goods (251) and their groups of the groups G of LimitsK ([{G, E}], E the
+// group's goods left out, as JSON text), every good when LimitsK names none.
 app.MapPost("api/visitor/GetData", async (HttpRequest q) =>
 {
     var d = Packed(await Body(q), "data");
+    string text = Unzip(Str(d["Limits"]));
+    var limits = text.Trim() == "" ? new JsonArray() : JsonNode.Parse(text).AsArray();
+    decimal Num(JsonNode n) => decimal.TryParse(Str(n), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var x) ? x : -1;
+    JsonNode Limited(int code, JsonNode data)
+    {
+        if (code is 252 or 254)
+            return Copies(data.AsArray().Where(r => limits.Select(Str).Contains($"{Int(r["KolCode"])},{Int(r["MoeenCode"])}")));
+        if (code != 251 || limits.Count == 0)
+            return data;
+        var groups = limits.ToDictionary(l => Num(l["G"]), l => JsonNode.Parse(Str(l["E"])).AsArray().Select(Num).ToList());
+        return new JsonObject
+        {
+            ["Goods"] = Copies(data["Goods"].AsArray().Where(g => groups.TryGetValue(Num(g["GroupCode"]), out var left) && !left.Contains(Num(g["Code"])))),
+            ["GoodsGroup"] = Copies(data["GoodsGroup"].AsArray().Where(g => groups.ContainsKey(Num(g["Code"]))))
+        };
+    }
     return Locked(() =>
     {
         var upload = Arr("uploads").LastOrDefault(u => Int(u["Code"]) == Int(d["Code"]));
         return upload == null ? Answer(1, "داده ای برای این بخش بارگذاری نشده است")
-            : Answer(0, Text(new JsonObject { ["Data"] = Str(upload["Data"]), ["UpdateDateTime"] = Str(upload["UpdateDateTime"]) }));
+            : Answer(0, Text(new JsonObject { ["Data"] = Str(Limited(Int(d["Code"]), upload["Data"])), ["UpdateDateTime"] = Str(upload["UpdateDateTime"]) }));
     });
 });
 

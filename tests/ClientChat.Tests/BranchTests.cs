@@ -78,8 +78,9 @@ namespace ClientChat.Tests
         }
 
         // What the centre uploaded (as frm_update does) replaces the branch's goods and groups, its
-        // accounts under its limits (others stay) and its phone book, and the time of the upload is
-        // shown as the time of the data.
+        // accounts under its limits (others stay) and its phone book, each as far as the branch's
+        // limits allow (goods of LimitsK, accounts and phones of LimitsH), and the time of the upload
+        // is shown as the time of the data.
         [Fact]
         public void TheCentresUploadsDownloadIntoTheBranchsTables()
         {
@@ -95,10 +96,10 @@ namespace ClientChat.Tests
             Assert.Equal(1, centre.ExecuteSQL("INSERT INTO tbl_Goods (Code, GroupCode, CName, Equal, Price_1) VALUES (?, ?, ?, ?, ?)", 4001, 2, "کیک یزدی", 1, 90000));
             Assert.Equal(1, centre.ExecuteSQL("INSERT INTO tbl_Tafsili (KolCode, MoeenCode, Code, CName, MaxCredit) VALUES (?, ?, ?, ?, ?)", 2, 1, 4, "فروشگاه کرج", 1000));
             Assert.Equal(1, Telephone.InsertTelephone(new Telephone { KolCode = 2, MoeenCode = 1, TafsiliCode = 4, CName = "فروشگاه کرج", Tel = "026-1234", Mobile = "09129999999", Address = "کرج", Fd5 = "" }));
+            Assert.Equal(1, Telephone.InsertTelephone(new Telephone { KolCode = 4, MoeenCode = 1, TafsiliCode = 1, CName = "شرکت پخش البرز", Tel = "021-1234", Mobile = "09128888888", Address = "تهران", Fd5 = "" }));
             string uploaded = Upload(251, new Goods().GoodsToJson(0));
             Upload(252, new Hesab().HesabToJson());
             Upload(254, Task.Run(() => new Telephone().TelToJson()).Result);
-            string[] centreGoods = Codes(centre, "SELECT Code FROM tbl_Goods");
 
             ValueSettings.write("DBName", "SolrirexBranch");
             var branch = new Database();
@@ -107,8 +108,10 @@ namespace ClientChat.Tests
             Assert.Equal(1, branch.ExecuteSQL("INSERT INTO tbl_Tafsili (KolCode, MoeenCode, Code, CName) VALUES (?, ?, ?, ?)", 4, 1, 5, "تامین کننده شعبه"));
             ValueSettings.write("ID", 15);
             ValueSettings.write("UserName", "b.karaj");
-            ValueSettings.write("LimitsH", Compress.compress("[\"2,1\"]"));
-            ValueSettings.write("LimitsK", "");
+            // 6-1 is a moeen without detail accounts: nothing comes under it. Goods of groups 1 (but
+            // 1002) and 2.
+            ValueSettings.write("LimitsH", Compress.compress("[\"2,1\",\"6,1\"]"));
+            ValueSettings.write("LimitsK", Compress.compress("[{\"G\":\"1\",\"E\":\"[\\\"1002\\\"]\"},{\"G\":\"2\",\"E\":\"[]\"}]"));
 
             using (var form = new frm_dallevan.frm_getdata())
             {
@@ -122,11 +125,11 @@ namespace ClientChat.Tests
                 form.Close();
             }
 
-            Assert.Equal(centreGoods, Codes(branch, "SELECT Code FROM tbl_Goods"));
+            Assert.Equal(new[] { "1001", "2001", "2002", "4001" }, Codes(branch, "SELECT Code FROM tbl_Goods"));
             Assert.Equal("کیک یزدی", Convert.ToString(branch.select("SELECT CName FROM tbl_Goods WHERE Code = 4001").Rows[0][0]));
-            Assert.Equal(new[] { "1", "2", "3" }, Codes(branch, "SELECT Code FROM tbl_GoodsGroup"));
+            Assert.Equal(new[] { "1", "2" }, Codes(branch, "SELECT Code FROM tbl_GoodsGroup"));
             Assert.Equal(new[] { "1", "2", "3", "4" }, Codes(branch, "SELECT Code FROM tbl_Tafsili WHERE KolCode = 2 AND MoeenCode = 1"));
-            Assert.Equal(new[] { "1", "5" }, Codes(branch, "SELECT Code FROM tbl_Tafsili WHERE KolCode = 4 AND MoeenCode = 1"));
+            Assert.Equal(new[] { "1-1-1", "1-2-1", "4-1-1", "4-1-5", "4-2-1" }, Codes(branch, "SELECT KolCode || '-' || MoeenCode || '-' || Code FROM tbl_Tafsili WHERE KolCode <> 2"));
             Assert.Equal(new[] { "09120000001", "09120000002", "09120000003", "09129999999" }, Codes(branch, "SELECT Mobile FROM tbl_Telephone"));
         }
 

@@ -280,7 +280,7 @@ namespace ClientChat.Model.Solrirex
         /// </summary>
         public string HesabToJson()
         {
-            DataTable dt = new Database().select("SELECT KolCode, MoeenCode, TafsiliCode, HesabName, Remain, MaxCredit FROM VW_HCode");
+            DataTable dt = new Database().select("SELECT KolCode, MoeenCode, TafsiliCode, HesabName, Remain, MaxCredit FROM VW_HCode WHERE TafsiliCode > 0");
             return JsonConvert.SerializeObject(dt, new DataTableConverter());
         }
 
