@@ -6,10 +6,12 @@
 -- tables that PrirerenGoods reads by SQL. Types are SQL Server names (see solrirex.sql); the
 -- MAX types are written without a length. The IDENTITY keys are plain BIGINT keys here (the
 -- program inserts no rows into these tables).
--- Accounts (Books) form a tree by strCode, a path of account codes: "\110500" is a base
--- account, "\110500\110501" a moeen under it, "\110500\110501\1001" a tafzili under that.
--- Goods are the tafzili accounts under "\110500" (موجودی کالا), each with a TafziliMojodiKala
--- row of the same Bid; customers are tafzili accounts under "\110300" with an Ashkhas row.
+-- Accounts (Books) form a tree by strCode, a path of account codes: "\110500\" is a base
+-- account (its code closed by a backslash, as the program looks for base accounts: strCode
+-- holding "\110500\"), "\110500\110501" a moeen under it, "\110500\110501\1001" a tafzili under
+-- that. Goods are the tafzili accounts under "\110500\" (موجودی کالا), each with a
+-- TafziliMojodiKala row of the same Bid; customers are tafzili accounts under "\110250\" with an
+-- Ashkhas row.
 
 CREATE TABLE Books (
     BID BIGINT PRIMARY KEY NOT NULL,
@@ -220,21 +222,21 @@ INSERT INTO Stores (Aid, AName, Aworker, Ainfo, ADesc) VALUES
     (2, 'انبار فروشگاه', '', '', '');
 
 INSERT INTO Books (BID, Bcode, BName, Bsath, strCode, IsBase, IsMoeen, IsTafzili, IsRelated, KBID, MBID, Remain, properties) VALUES
-    (1, 110100, 'صندوق', 1, '\110100', 1, 0, 0, 0, NULL, NULL, 0, NULL),
-    (2, 110200, 'بانک', 1, '\110200', 1, 0, 0, 0, NULL, NULL, 0, NULL),
-    (3, 110300, 'حساب‌های دریافتنی', 1, '\110300', 1, 0, 0, 0, NULL, NULL, 0, NULL),
-    (4, 110500, 'موجودی کالا', 1, '\110500', 1, 0, 0, 0, NULL, NULL, 0, NULL),
-    (5, 410100, 'فروش', 1, '\410100', 1, 0, 0, 0, NULL, NULL, 0, NULL),
+    (1, 110100, 'صندوق', 1, '\110100\', 1, 0, 0, 0, NULL, NULL, 0, NULL),
+    (2, 110200, 'بانک', 1, '\110200\', 1, 0, 0, 0, NULL, NULL, 0, NULL),
+    (3, 110250, 'حساب‌های دریافتنی', 1, '\110250\', 1, 0, 0, 0, NULL, NULL, 0, NULL),
+    (4, 110500, 'موجودی کالا', 1, '\110500\', 1, 0, 0, 0, NULL, NULL, 0, NULL),
+    (5, 410100, 'فروش', 1, '\410100\', 1, 0, 0, 0, NULL, NULL, 0, NULL),
     (11, 110101, 'صندوق ریالی', 2, '\110100\110101', 0, 1, 0, 0, 1, NULL, 0, NULL),
     (12, 110201, 'بانک ملت', 2, '\110200\110201', 0, 1, 0, 0, 2, NULL, 0, NULL),
-    (13, 110301, 'مشتریان', 2, '\110300\110301', 0, 1, 0, 0, 3, NULL, 0, NULL),
+    (13, 110251, 'مشتریان', 2, '\110250\110251', 0, 1, 0, 0, 3, NULL, 0, NULL),
     (14, 110501, 'نوشیدنی', 2, '\110500\110501', 0, 1, 0, 0, 4, NULL, 0, NULL),
     (15, 110502, 'خوراکی', 2, '\110500\110502', 0, 1, 0, 0, 4, NULL, 0, NULL),
     (16, 410101, 'فروش کالا', 2, '\410100\410101', 0, 1, 0, 0, 5, NULL, 0, NULL),
     (101, 1101011, 'صندوق مرکزی', 3, '\110100\110101\1101011', 0, 0, 1, 0, 1, 11, 0, NULL),
     (102, 1102011, 'بانک ملت - جاری', 3, '\110200\110201\1102011', 0, 0, 1, 0, 2, 12, 0, NULL),
-    (201, 1103011, 'فروشگاه آفتاب', 3, '\110300\110301\1103011', 0, 0, 1, 0, 3, 13, 2500000, '{"Lat":35.70,"Lang":51.40}'),
-    (202, 1103012, 'سوپرمارکت نگین', 3, '\110300\110301\1103012', 0, 0, 1, 0, 3, 13, 0, NULL),
+    (201, 1102511, 'فروشگاه آفتاب', 3, '\110250\110251\1102511', 0, 0, 1, 0, 3, 13, 2500000, '{"Lat":35.70,"Lang":51.40}'),
+    (202, 1102512, 'سوپرمارکت نگین', 3, '\110250\110251\1102512', 0, 0, 1, 0, 3, 13, 0, NULL),
     (1001, 1001, 'آب معدنی ۱.۵ لیتری', 3, '\110500\110501\1001', 0, 0, 1, 0, 4, 14, 0, NULL),
     (1002, 1002, 'نوشابه ۳۰۰ سی‌سی', 3, '\110500\110501\1002', 0, 0, 1, 0, 4, 14, 0, NULL),
     (2001, 2001, 'بیسکویت ساقه طلایی', 3, '\110500\110502\2001', 0, 0, 1, 0, 4, 15, 0, NULL);

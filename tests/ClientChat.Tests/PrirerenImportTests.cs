@@ -18,7 +18,8 @@ namespace ClientChat.Tests
     // The Prireren import files (.Foxml, a DataSet written as XML with its schema) that the forms
     // write into the TempFiles folder beside the Prireren program, read back as Prireren reads them;
     // the accounts' names come from the Prireren database (the SQL Server stand-in), and the
-    // requests' status from the company server stand-in.
+    // requests' status from the company server stand-in. Also the users' limit dialogs, which list
+    // the Prireren database's accounts.
     public class PrirerenImportTests : IClassFixture<SqlServerFixture>, IClassFixture<CompanyServerFixture>, IDisposable
     {
         private readonly CompanyServerFixture company;
@@ -174,6 +175,39 @@ namespace ClientChat.Tests
 
             var request = JObject.Parse(new System.Net.WebClient().DownloadString(company.Address + "standin/state"))["requests"].Single(r => (int)r["ID"] == 202);
             Assert.Equal("A", (string)request["Status"]);
+        }
+
+        // frm_visitors' limit dialogs under Prireren: the accounts' lists the customers' base account
+        // (\110250\), the goods' that of the goods (\110500\), each with its moeens; the ticked
+        // moeens are saved as "base,moeen".
+        [Fact]
+        public void TheLimitDialogsListTheBaseAccountsAndSaveTheTickedMoeens()
+        {
+            Assert.Equal(("حساب‌های دریافتنی: مشتریان", "[\"3,13\"]"), Limit(new Prireren.frmsokan_limithesab("[]"), "مشتریان"));
+            Assert.Equal(("موجودی کالا: نوشیدنی خوراکی", "[\"4,15\"]"), Limit(new Prireren.frmsokan_limitkala("[]"), "خوراکی"));
+        }
+
+        /// <summary>
+        /// Shows a limit dialog as frm_visitors does, ticks the moeen named and saves; gives the
+        /// tree as listed ("base: moeens") and the saved limits.
+        /// </summary>
+        private static (string, string) Limit(Form dialog, string moeen)
+        {
+            string listed = null;
+            using (dialog)
+            {
+                FormDriver.Drive(() => dialog, (form, tick) =>
+                {
+                    var tree = (TreeView)form.Controls.Find("treeView1", true)[0];
+                    listed = string.Join(" | ", tree.Nodes.Cast<TreeNode>().Select(b => b.Text + ": " + string.Join(" ", b.Nodes.Cast<TreeNode>().Select(m => m.Text))));
+                    foreach (TreeNode node in tree.Nodes.Cast<TreeNode>().SelectMany(b => b.Nodes.Cast<TreeNode>()).Where(m => m.Text == moeen))
+                        node.Checked = true;
+                    ((Button)form.Controls.Find("btn_save", true)[0]).PerformClick();
+                    return false;
+                });
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                return (listed, (string)dialog.GetType().GetField("LResult").GetValue(dialog));
+            }
         }
 
         // The cash box of a receipt must be an account of the Prireren database: an unknown one is
