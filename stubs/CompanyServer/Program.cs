@@ -78,15 +78,20 @@ app.MapGet("api/hesab/testAdmin", () => Answer(0, "ارتباط با سرور ب
 // type, U also a branch (O), which has no kind of its own; X (the login serial) is not served. The
 // answer is the user, with the company's AdminID and AdminType (its edition), the account's
 // CompanyName, SoftwareUSE and Access, and the user's LimitsH and LimitsK compressed, as the client
-// keeps them and sends them back in api/visitor/GetData.
+// keeps them and sends them back in api/visitor/GetData. The seed's "logins" are more logins of
+// kind A to the same account, each with the fields it sets over the account's (the package
+// SoftwareUSE, the edition Type), so that each package and edition can be tried.
 app.MapGet("api/hesab/Login", (HttpRequest q) => Locked(() =>
 {
     string kind = Q(q, "Type");
-    if (kind == "A" && Q(q, "UserName") == Str(account["UserName"]) && Q(q, "Password") == Str(account["Password"]))
+    var login = Q(q, "UserName") == Str(account["UserName"]) ? account : Arr("logins").FirstOrDefault(l => Str(l["UserName"]) == Q(q, "UserName"));
+    if (kind == "A" && login != null && Q(q, "Password") == Str(login["Password"]))
     {
         var admin = Public(account);
+        foreach (var field in Public(login))
+            admin[field.Key] = field.Value?.DeepClone();
         admin["AdminID"] = company;
-        admin["AdminType"] = Str(account["Type"]);
+        admin["AdminType"] = Str(admin["Type"]);
         return Answer(0, Zip(Text(admin)));
     }
     var user = kind is "U" or "S" or "L" ? Visitor("UserName", Q(q, "UserName")) : null;
