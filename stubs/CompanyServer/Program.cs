@@ -78,15 +78,20 @@ app.MapGet("api/hesab/testAdmin", () => Answer(0, "ارتباط با سرور ب
 // type, U also a branch (O), which has no kind of its own; X (the login serial) is not served. The
 // answer is the user, with the company's AdminID and AdminType (its edition), the account's
 // CompanyName, SoftwareUSE and Access, and the user's LimitsH and LimitsK compressed, as the client
-// keeps them and sends them back in api/visitor/GetData.
+// keeps them and sends them back in api/visitor/GetData. The seed's "logins" are more logins of
+// kind A to the same account, each with the fields it sets over the account's (the package
+// SoftwareUSE, the edition Type), so that each package and edition can be tried.
 app.MapGet("api/hesab/Login", (HttpRequest q) => Locked(() =>
 {
     string kind = Q(q, "Type");
-    if (kind == "A" && Q(q, "UserName") == Str(account["UserName"]) && Q(q, "Password") == Str(account["Password"]))
+    var login = Q(q, "UserName") == Str(account["UserName"]) ? account : Arr("logins").FirstOrDefault(l => Str(l["UserName"]) == Q(q, "UserName"));
+    if (kind == "A" && login != null && Q(q, "Password") == Str(login["Password"]))
     {
         var admin = Public(account);
+        foreach (var field in Public(login))
+            admin[field.Key] = field.Value?.DeepClone();
         admin["AdminID"] = company;
-        admin["AdminType"] = Str(account["Type"]);
+        admin["AdminType"] = Str(admin["Type"]);
         return Answer(0, Zip(Text(admin)));
     }
     var user = kind is "U" or "S" or "L" ? Visitor("UserName", Q(q, "UserName")) : null;
@@ -208,14 +213,34 @@ app.MapPost("api/admin/SaveData2", async (HttpRequest q) =>
     }
     return Answer(0, Now());   // the client keeps it as the last upload's time (Convert.ToDateTime)
 });
+// A user gets of the last upload only what the limits it sends allow (Limits: its LimitsH or
+// LimitsK as the login gave them, compressed): accounts (252) and phone book (254) under its
+// "kol,moeen" pairs; goods (251) and their groups of the groups G of LimitsK ([{G, E}], E the
+// group's goods left out, as JSON text), every good when LimitsK names none.
 app.MapPost("api/visitor/GetData", async (HttpRequest q) =>
 {
     var d = Packed(await Body(q), "data");
+    string text = Unzip(Str(d["Limits"]));
+    var limits = text.Trim() == "" ? new JsonArray() : JsonNode.Parse(text).AsArray();
+    decimal Num(JsonNode n) => decimal.TryParse(Str(n), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var x) ? x : -1;
+    JsonNode Limited(int code, JsonNode data)
+    {
+        if (code is 252 or 254)
+            return Copies(data.AsArray().Where(r => limits.Select(Str).Contains($"{Int(r["KolCode"])},{Int(r["MoeenCode"])}")));
+        if (code != 251 || limits.Count == 0)
+            return data;
+        var groups = limits.ToDictionary(l => Num(l["G"]), l => JsonNode.Parse(Str(l["E"])).AsArray().Select(Num).ToList());
+        return new JsonObject
+        {
+            ["Goods"] = Copies(data["Goods"].AsArray().Where(g => groups.TryGetValue(Num(g["GroupCode"]), out var left) && !left.Contains(Num(g["Code"])))),
+            ["GoodsGroup"] = Copies(data["GoodsGroup"].AsArray().Where(g => groups.ContainsKey(Num(g["Code"]))))
+        };
+    }
     return Locked(() =>
     {
         var upload = Arr("uploads").LastOrDefault(u => Int(u["Code"]) == Int(d["Code"]));
         return upload == null ? Answer(1, "داده ای برای این بخش بارگذاری نشده است")
-            : Answer(0, Text(new JsonObject { ["Data"] = Str(upload["Data"]), ["UpdateDateTime"] = Str(upload["UpdateDateTime"]) }));
+            : Answer(0, Text(new JsonObject { ["Data"] = Str(Limited(Int(d["Code"]), upload["Data"])), ["UpdateDateTime"] = Str(upload["UpdateDateTime"]) }));
     });
 });
 
