@@ -472,7 +472,8 @@ namespace ClientChat
                 StateTitle = "اصفهان"
             }, VisitorList))
             {
-                frm.ShowDialog();
+                if (frm.ShowDialog() == DialogResult.OK)
+                    btn_syncaddress_Click(sender, e);
             }
         }
 
@@ -489,7 +490,8 @@ namespace ClientChat
                         Models.AdderssRequest addressRequests = JsonConvert.DeserializeObject<Models.AdderssRequest>(response.message);
                         using (frm_main.frm_addressrequest frm = new frm_main.frm_addressrequest(addressRequests, VisitorList))
                         {
-                            frm.ShowDialog();
+                            if (frm.ShowDialog() == DialogResult.OK)
+                                btn_syncaddress_Click(sender, e);
                         }
                        
                     }

@@ -1,7 +1,7 @@
 // Stand-in for the company server (the session setting ServerAddress): its HTTP API answering
 // {status, message} and its SignalR 2 hub "ChatHub" at /signalr (ChatHub.cs). It also stands in for
 // the online-shop server (setting online_baseserveraddress, api/v1/orders/..., products, Customers)
-// and the address service (Bashoma24BaseURL, api/v1/Address/GetAddress/...).
+// and the address service (Bashoma24BaseURL, api/v1/Address/GetAddress/... and SaveAddress).
 //
 // Start: dotnet CompanyServer.dll --urls http://127.0.0.1:5080 (that address when none is given).
 // State lives in memory, seeded from seed.json beside this program, and keeps what the client posts;
@@ -490,6 +490,29 @@ app.MapGet("api/v1/Address/GetAddress/{a:int}/{id:int}/{b}/{c}", (int a, int id)
     var one = all.FirstOrDefault(x => Int(x["ID"]) == id);
     return one == null ? Answer(1, "درخواست آدرس یافت نشد") : Answer(0, Text(one));
 }));
+// The request saved (frm_addressrequest), its JSON in the form field data: ID 0 is a new one,
+// which gets the next ID and the time; the answer is its ID.
+app.MapPost("api/v1/Address/SaveAddress", async (HttpRequest q) =>
+{
+    var a = JsonNode.Parse((await q.ReadFormAsync())["data"].ToString()).AsObject();
+    return Locked(() =>
+    {
+        var all = Arr("addresses");
+        var one = all.FirstOrDefault(x => Int(x["ID"]) == Int(a["ID"]));
+        if (Int(a["ID"]) == 0)
+        {
+            a["ID"] = all.Select(x => Int(x["ID"])).DefaultIfEmpty(0).Max() + 1;
+            a["SDateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            all.Add(a);
+        }
+        else if (one == null)
+            return Answer(1, "درخواست آدرس یافت نشد");
+        else
+            foreach (var f in a.ToList())
+                one[f.Key] = f.Value?.DeepClone();
+        return Answer(0, Str(a["ID"]));
+    });
+});
 
 // --- The server's own side, for runs and tests ---
 app.MapGet("standin/state", () => Locked(() => Results.Text(Text(db), "application/json; charset=utf-8")));

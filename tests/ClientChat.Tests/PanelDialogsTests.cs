@@ -224,31 +224,38 @@ namespace ClientChat.Tests
             }
         }
 
-        // An address request edited and given to a visitor: the edits and the visitor's ID go back
-        // into the request; cancelling leaves it as it was.
+        // An address request edited and given to a visitor is saved to the address service, which
+        // gives it back so when it is opened again; cancelling sends nothing.
         [Fact]
-        public void AddressRequestEditsGoBackIntoTheRequest()
+        public void AddressRequestEditsAreSavedToTheAddressService()
         {
+            Properties.Settings.Default["Bashoma24BaseURL"] = server;
+            Func<AdderssRequest> reopened = () => Newtonsoft.Json.JsonConvert.DeserializeObject<AdderssRequest>(Task.Run(() =>
+                UtilsLayer.WebRequsts.WebRequest.With().RunService(101, server, "api/v1/Address/GetAddress/0/1/0/N", null)).Result.message);
             var visitors = new List<ClientVisitors> { new ClientVisitors { ID = 11, FullName = "رضا احمدی" }, new ClientVisitors { ID = 12, FullName = "علی کریمی" } };
-            var request = new AdderssRequest { ID = 1, FullName = "نیما صادقی", Address = "اصفهان", ToID = 11, LatLang1 = "32.65,51.67" };
-            var form = new frm_main.frm_addressrequest(request, visitors);
+            var form = new frm_main.frm_addressrequest(reopened(), visitors);
             Assert.Equal("رضا احمدی", Field<ComboBox>(form, "combo_visitor").Text);
             Drive(form, tick =>
             {
-                Field<TextBox>(form, "txt_address").Text = "اصفهان، خیابان چهارباغ";
-                Field<ComboBox>(form, "combo_visitor").SelectedIndex = 2;
-                Field<Button>(form, "btn_save").PerformClick();
-                return false;
+                if (tick == 1)
+                {
+                    Field<TextBox>(form, "txt_phone").Text = "09135550099";
+                    Field<ComboBox>(form, "combo_visitor").SelectedIndex = 2;
+                    Field<Button>(form, "btn_save").PerformClick();
+                }
+                return tick > 300;
             });
-            Assert.Equal(("اصفهان، خیابان چهارباغ", 12, "نیما صادقی"), (request.Address, request.ToID, request.FullName));
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            AdderssRequest saved = reopened();
+            Assert.Equal(("09135550099", 12, "نیما صادقی"), (saved.Phone, saved.ToID, saved.FullName));
 
-            var cancelled = new frm_main.frm_addressrequest(request, visitors);
+            var cancelled = new frm_main.frm_addressrequest(reopened(), visitors);
             Drive(cancelled, tick =>
             {
-                Field<TextBox>(cancelled, "txt_address").Text = "تهران";
+                Field<TextBox>(cancelled, "txt_phone").Text = "09120000000";
                 return true;
             });
-            Assert.Equal("اصفهان، خیابان چهارباغ", request.Address);
+            Assert.Equal("09135550099", reopened().Phone);
         }
 
         private static T Field<T>(object form, string name) =>

@@ -4,13 +4,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models;
+using Newtonsoft.Json;
+using UtilsLayer.WebRequsts;
 
 namespace ClientChat.frm_main
 {
     /// <summary>
     /// One address request: who asked (name, mobile, phone), what (title), where (state, city,
     /// address, position) and the user it goes to (ToID, picked from the visitors). Save writes
-    /// the edits back into the request it was opened with.
+    /// the edits back into the request it was opened with and sends it to the address service.
     /// </summary>
     public class frm_addressrequest : Form
     {
@@ -45,7 +47,7 @@ namespace ClientChat.frm_main
             Text = request.ID > 0 ? "درخواست آدرس شماره " + request.ID : "درخواست آدرس جدید";
         }
 
-        private void btn_save_Click(object sender, EventArgs e)
+        private async void btn_save_Click(object sender, EventArgs e)
         {
             request.FullName = txt_fullname.Text;
             request.Phone = txt_phone.Text;
@@ -56,7 +58,12 @@ namespace ClientChat.frm_main
             request.Address = txt_address.Text;
             request.LatLang1 = txt_latlang.Text;
             request.ToID = combo_visitor.SelectedIndex > 0 ? visitors[combo_visitor.SelectedIndex - 1].ID : 0;
-            DialogResult = DialogResult.OK;
+            Response response = await WebRequest.With().RunService(102, Properties.Settings.Default.Bashoma24BaseURL, "api/v1/Address/SaveAddress", new Dictionary<string, string> { { "data", JsonConvert.SerializeObject(request) } });
+            if (response.status == 0)
+                DialogResult = DialogResult.OK;
+            else
+                using (frm_dialogs frm = new frm_dialogs("توجه", response.message, frm_dialogs.TYPE_DIALOG_OK))
+                    frm.ShowDialog();
         }
 
         private TextBox Field(string caption, int row, int width = 300)
