@@ -94,6 +94,8 @@
           private PictureBox pictureBox1;
           private Label label8;
           private Button btn_relogin;
+          private Button btn_prizegood;
+          private Button btn_hesablocation;
           private Button btn_help;
           private Button btn_close;
           private Button btn_minimize;
@@ -715,6 +717,18 @@
                   frm_map f = new frm_map();
                   f.Show();
               }
+          }
+
+          private void btn_prizegood_Click(object sender, EventArgs e)
+          {
+              frm_prizegood frm = new frm_prizegood();
+              frm.ShowDialog();
+          }
+
+          private void btn_hesablocation_Click(object sender, EventArgs e)
+          {
+              frm_Solrirex.frm_hesablocation frm = new frm_Solrirex.frm_hesablocation();
+              frm.ShowDialog();
           }
 
           private void frm_panel_FormClosed(object sender, FormClosedEventArgs e)

@@ -277,6 +277,38 @@ namespace ClientChat.Tests
             }
         }
 
+        // The prize patterns (the panel's کالا جایزه): a row added to the server's pattern and
+        // saved reaches the server, and the form opened again shows it.
+        [Fact]
+        public void APrizePatternRowIsSavedAndShownOnReopening()
+        {
+            using (var dialogs = new Dialogs())
+            {
+                using (var form = new frm_prizegood())
+                {
+                    form.Show();
+                    var grid = Field<DataGridView>(form, "dataGridPattern");
+                    Until(() => grid.RowCount == 1, "the server's pattern");
+                    Assert.Equal("نوشابه ۳۰۰ سی‌سی", Field<DataGridView>(form, "DataGridSelGood").Rows[0].Cells[0].Value);
+                    Field<Button>(form, "btn_addpatternrow").PerformClick();
+                    grid.Rows[1].Cells["F"].Value = "30";
+                    grid.Rows[1].Cells["T"].Value = "50";
+                    grid.Rows[1].Cells["1001"].Value = "3";
+                    Field<Button>(form, "btn_savepattern").PerformClick();
+                    Until(() => State()["prizePatterns"][0]["Pattern"].ToString().Contains("30"), "the pattern saved");
+                    form.Close();
+                }
+                using (var form = new frm_prizegood())
+                {
+                    form.Show();
+                    var grid = Field<DataGridView>(form, "dataGridPattern");
+                    Until(() => grid.RowCount == 2, "the saved pattern");
+                    Assert.Equal(new[] { "30", "50", "3" }, new[] { "F", "T", "1001" }.Select(c => (string)grid.Rows[1].Cells[c].Value));
+                    form.Close();
+                }
+            }
+        }
+
         private JObject State()
         {
             using (var client = new HttpClient())

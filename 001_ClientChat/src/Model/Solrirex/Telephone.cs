@@ -71,16 +71,17 @@ namespace ClientChat.Model.Solrirex
 
         /// <summary>
         /// The accounts under a kol (and a moeen, unless it is -1) whose name holds search, with
-        /// their record's ID and location: type 0 all, 1 those without a location, 2 those with one.
+        /// their record's ID and location: type 0 all, 1 those with a location, 2 those without one
+        /// (as frm_hesablocation's "دارای" and "بدون موقعیت مکانی" ask).
         /// </summary>
         public DataTable GetTelephones(string search, int KolCode, int MoeenCode, byte type)
         {
             string sql = "SELECT t.ID, h.HCode, h.HesabName, t.Fd5 FROM VW_HCode h LEFT JOIN tbl_Telephone t " +
                 "ON t.KolCode = h.KolCode AND t.MoeenCode = h.MoeenCode AND t.TafsiliCode = h.TafsiliCode " +
                 "WHERE h.KolCode = ? AND (? = -1 OR h.MoeenCode = ?) AND h.HesabName LIKE ?";
-            if (type == 1)
+            if (type == 2)
                 sql += " AND (t.Fd5 IS NULL OR t.Fd5 = '')";
-            else if (type == 2)
+            else if (type == 1)
                 sql += " AND t.Fd5 <> ''";
             return new Database().select(sql, KolCode, MoeenCode, MoeenCode, "%" + search + "%");
         }
