@@ -191,6 +191,7 @@ namespace ClientChat.Tests
             ValueSettings.write("DBName", "SolrirexCard");
             Assert.Equal(2, new Database().ExecuteSQL("INSERT INTO tbl_Document (Sanad_Num, SanadDate, KolCode, MoeenCode, TafsiliCode, Comment, Bed, Bes, Factor_Num) VALUES " +
                 "(20, '1403/12/20', 2, 1, 1, 'last year', 100, 0, 0), (21, '1404/02/10', 2, 1, 1, 'sale', 700, 0, 0)"));
+            ThisThread.Install();
             new Model.MessageRequest().DirectReguest(205);
             Until(() => (string)State()["requests"].Single(r => (int)r["ID"] == 205)["Status"] == "A", "the request answered");
             JArray card = JArray.Parse(Compress.decompress((string)State()["requests"].Single(r => (int)r["ID"] == 205)["Answer"]));
