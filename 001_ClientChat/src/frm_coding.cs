@@ -54,8 +54,8 @@ namespace ClientChat
             catch (Exception ex)
             {
                 Globals.WriteException(ex.Message, "ثبت تنظیمات کدینگ");
-                // The form is hidden before the message box and closed once it returns OK.
-                this.Hide();
+                // The form is closed before the message box and again once it returns OK.
+                this.Close();
                 if (MessageBox.Show("از تنظیمات اتصال به بانک اطلاعاتی اطمینان حاصل نمایید") == DialogResult.OK)
                     this.Close();
             }
@@ -104,7 +104,7 @@ namespace ClientChat
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
 
         private void btn_sabt_Click(object sender, EventArgs e)

@@ -213,9 +213,7 @@ namespace ClientChat
 
         private void button3_Click(object sender, EventArgs e)  
         {
-            // Hides rather than closes, so this instance and its control state survive for the
-            // next Show.
-            this.Hide();
+            this.Close();
         }
         /// <summary>
         /// Reads the part before ':' as minutes and accepts only 10 or more. "15:30" passes, while

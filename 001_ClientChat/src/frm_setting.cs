@@ -362,8 +362,7 @@ namespace ClientChat
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // Hides rather than closes, so this instance and its fields remain for the next Show.
-            this.Hide();
+            this.Close();
         }
 
         private void button4_Click(object sender, EventArgs e)

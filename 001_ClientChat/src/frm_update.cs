@@ -1413,8 +1413,8 @@ namespace ClientChat
         private void btn_garm_Click(object sender, EventArgs e)
         {
             frm_garm frm = new frm_garm();
-            // This form is hidden, not closed, before the modal dialog opens.
-            this.Hide();
+            // This form is closed before the modal dialog opens.
+            this.Close();
             frm.ShowDialog();
         }
 

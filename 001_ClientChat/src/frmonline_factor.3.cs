@@ -567,7 +567,7 @@ namespace ClientChat
 
         private void btn_exit_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace ClientChat
             catch (Exception ex)
             {
                 Globals.WriteException(ex.Message, "ثبت تنظیمات کدینگ");
-                this.Hide();
+                this.Close();
                 if (MessageBox.Show("از تنظیمات اتصال به بانک اطلاعاتی اطمینان حاصل نمایید") == DialogResult.OK)
                     this.Close();
             }

@@ -724,7 +724,7 @@ namespace ClientChat
 
         private void btn_exit_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
         }
 
         /// <summary>

@@ -143,6 +143,52 @@ namespace ClientChat.Tests
             Assert.Empty(Application.OpenForms.OfType<frm_map>());
         }
 
+        // The first run: the database is not reached, so the panel offers its settings; there the
+        // database is saved and frm_coding opens, its codes are saved and it is left with خروج,
+        // and the settings with بازگشت به صفحه اصلی. The panel then loads and takes clicks.
+        [Fact]
+        public void PanelTakesClicksAfterTheFirstRunsSettingsAndCodingClose()
+        {
+            string sqlServer = ValueSettings.ReadString("DBServer");
+            Set("DBServer", "127.0.0.1,1");
+            var panel = new frm_panel();
+            int stage = 0;
+            bool enabled = false;
+            Drive(panel, tick =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (top is frm_dialogs dialog)
+                    dialog.DialogResult = ((IButtonControl)dialog.AcceptButton).DialogResult;
+                else if (top?.GetType().Name == "MessageBoxForm")
+                    top.Close();
+                else if (top is frm_setting setting && stage == 0)
+                {
+                    stage = 1;
+                    var control = Field<Control>(setting, "dataBaseServerSettings1");
+                    Field<TextBox>(control, "txt_serverdbname").Text = sqlServer;
+                    // Clicked after this tick returns, so that the ticks go on while its dialogs are up.
+                    setting.BeginInvoke(new Action(() => Field<Button>(control, "btn_databaseserver").PerformClick()));
+                }
+                else if (top is frm_coding coding && stage == 1)
+                {
+                    stage = 2;
+                    coding.BeginInvoke(new Action(() => { Field<Button>(coding, "btn_sabt").PerformClick(); Field<Button>(coding, "button1").PerformClick(); }));
+                }
+                else if (top is frm_setting again && stage == 2)
+                {
+                    stage = 3;
+                    again.BeginInvoke(new Action(() => Field<Button>(again, "button3").PerformClick()));
+                }
+                else if (stage == 3 && Field<bool>(panel, "loadComplete"))
+                {
+                    enabled = panel.Enabled;
+                    return true;
+                }
+                return tick > 400;
+            });
+            Assert.Equal((3, true), (stage, enabled));
+        }
+
         private static List<string> Customers(DataGridView grid) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Code"].Value + " " + r.Cells["Customer"].Value).ToList();
 

@@ -113,10 +113,6 @@ namespace ClientChat.frm_localorder
             using (frm_localsetting frm = new frm_localsetting())
             {
                 frm.ShowDialog();
-                // Its بازگشت only hides it, and under Mono a window a hidden dialog was modal to
-                // stays disabled: this one is enabled again.
-                Enabled = false;
-                Enabled = true;
                 // No is the settings' logout: back to the login.
                 if (frm.DialogResult == DialogResult.No)
                 {
