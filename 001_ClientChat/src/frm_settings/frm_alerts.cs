@@ -92,10 +92,12 @@ namespace ClientChat.frm_settings
 
         private void btn_playorder_Click(object sender, EventArgs e)
         {
-            // An empty or missing selection makes Play throw, and the catch reports it instead.
+            // An empty or missing selection makes Load throw, and the catch reports it instead.
+            // Loaded here: Mono's Play loads on a pool thread, beyond this catch.
             try
             {
                 this.simpleSound.SoundLocation = BasePath + combo_alertsorders.Text;
+                this.simpleSound.Load();
                 this.simpleSound.Play();
             }
             catch (Exception)
@@ -109,6 +111,7 @@ namespace ClientChat.frm_settings
             try
             {
                 this.simpleSound.SoundLocation = BasePath + combo_alertsrequest.Text;
+                this.simpleSound.Load();
                 this.simpleSound.Play();
             }
             catch (Exception)
