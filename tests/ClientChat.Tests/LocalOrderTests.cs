@@ -164,6 +164,45 @@ namespace ClientChat.Tests
             });
         }
 
+        // The price plans (btn_planprice): a plan added with "+" and saved is kept in the setting
+        // PlanPrice, which a tablet's login carries in its headers.
+        [Fact]
+        public void APricePlanAddedOnThePanelReachesTheTabletsLogin()
+        {
+            AddWaiter("reza", "رضا کریمی");
+            WithPanel(panel =>
+            {
+                bool added = false;
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (form is frm_localplanprice plans && !added)
+                            {
+                                added = true;
+                                // Clicked after this tick returns, so that the ticks go on while a message is up.
+                                plans.BeginInvoke(new Action(() =>
+                                {
+                                    ((Button)plans.Controls.Find("btn_add", true)[0]).PerformClick();
+                                    ((Button)plans.Controls.Find("btn_save", true)[0]).PerformClick();
+                                }));
+                            }
+                            else if (form.GetType().Name == "MessageBoxForm")
+                                form.Close();
+                        }
+                    };
+                    timer.Start();
+                    ((Button)panel.Controls.Find("btn_planprice", true)[0]).PerformClick();
+                }
+                JArray saved = JArray.Parse(ValueSettings.ReadString("PlanPrice"));
+                Assert.Single(saved);
+                HttpResponseMessage login = Tablet(HttpMethod.Get, "api/user/Login/reza/123456/tablet-5");
+                Assert.Equal(saved.ToString(), JArray.Parse(WebUtility.UrlDecode(login.Headers.GetValues("PlanPrice").Single())).ToString());
+            });
+        }
+
         [Fact]
         public void WebApiAnswersCarryCorsAndTheHubReachesOnlyTheAddressedUser()
         {

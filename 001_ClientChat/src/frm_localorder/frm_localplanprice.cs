@@ -55,7 +55,7 @@ namespace ClientChat.frm_localorder
                 row.Cells[4].Value = lp.Maliat;
                 row.Cells[5].Value = lp.Status ? 1 : 0;
                 row.Cells[6].Value = lp.IsDefault ? 1 : 0;
-                row.Cells[7].Value = "حذف";
+                // Column 7 shows its column's text "حذف"; Mono's detached button cell throws on a value.
                 // Column 8 keeps the numeric price index that WritePlans reads back. Column 2
                 // shows only its label.
                 row.Cells[8].Value = lp.PriceIndex;
