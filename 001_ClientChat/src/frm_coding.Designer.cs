@@ -200,6 +200,7 @@ namespace ClientChat
             this.dataGridCodes.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("B Roya", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.dataGridCodes.RowsDefaultCellStyle = dataGridViewCellStyle2;
+            this.dataGridCodes.RowTemplate.Height = 30;
             this.dataGridCodes.Size = new System.Drawing.Size(490, 393);
             this.dataGridCodes.TabIndex = 115;
             this.dataGridCodes.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridCodes_CellDoubleClick);
