@@ -41,22 +41,22 @@ namespace ClientChat.DataBase
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\DalleVan";
             InitialDatabase(folder + "\\MDalleVan.db", "<DATABASE_PASSWORD>");
             // A missing file is made from the schema shipped beside the program (MDalleVan.sql), and
-            // every upgrade step then runs on it.
+            // every upgrade step then runs on it; a missing reports folder is made then from the
+            // report files shipped beside the program (Reports\Category\Name.frx).
             if (!File.Exists(folder + "\\MDalleVan.db"))
             {
                 Directory.CreateDirectory(folder);
                 ExecuteSQLTransAction(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MDalleVan.sql")));
                 Models.MDalleVan.TDataBase.with().UpgradeDataBase(0);
+                string reports = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+                if (!Directory.Exists(folder + "\\Reports"))
+                    foreach (string report in Directory.GetFiles(reports, "*.frx", SearchOption.AllDirectories))
+                    {
+                        string target = folder + "\\Reports" + report.Substring(reports.Length);
+                        Directory.CreateDirectory(Path.GetDirectoryName(target));
+                        File.Copy(report, target);
+                    }
             }
-            // A missing reports folder is made from the report files shipped beside the program
-            // (Reports\Category\Name.frx).
-            string reports = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
-            if (!Directory.Exists(folder + "\\Reports"))
-                foreach (string report in Directory.GetFiles(reports, "*.frx", SearchOption.AllDirectories))
-                {
-                    Directory.CreateDirectory(Path.GetDirectoryName(folder + "\\Reports" + report.Substring(reports.Length)));
-                    File.Copy(report, folder + "\\Reports" + report.Substring(reports.Length));
-                }
         }
 
         public void InitialDatabase(string dataSource, string pass)
