@@ -183,7 +183,7 @@ namespace ClientChat.Controllers
             try
             {
                
-                var factors =Model.Solrirex.Factor.with().GetFactorByTableNumber(0, tNum);
+                var factors =Model.Solrirex.Factor.with().GetFactorByTableNumber(fNum, fNum > 0 ? 0 : tNum);
                 if(factors.Count>0)
                 { 
                     if(Model.Solrirex.Factor.with().UpdateStatusTable(factors[0].Factor_Num, factors[0].TitleCode))
@@ -221,7 +221,7 @@ namespace ClientChat.Controllers
             try
             {
 
-                var factors = Model.Solrirex.Factor.with().GetFactorByTableNumber(0, tNum);
+                var factors = Model.Solrirex.Factor.with().GetFactorByTableNumber(fNum, fNum > 0 ? 0 : tNum);
                 if (factors.Count > 0)
                 {
                     if (Model.Solrirex.Factor.with().ChangeFactorTable(factors[0].Factor_Num, tNewNum, factors[0].TitleCode))
