@@ -110,7 +110,8 @@ namespace ClientChat.DataBase
             }
             catch (Exception)
             {
-                // -100 marks a failure. After an exception the connection is left open.
+                // -100 marks a failure. After an exception the connection is closed.
+                con.Close();
                 return -100;
             }
         }
@@ -133,6 +134,7 @@ namespace ClientChat.DataBase
             }
             catch (Exception)
             {
+                con.Close();
                 return -100;
             }
         }
@@ -193,7 +195,7 @@ namespace ClientChat.DataBase
 
         /// <summary>
         /// Runs on a thread-pool thread but uses the shared connection, so it must not overlap
-        /// other calls on this instance. On failure it returns 0 and the connection stays open.
+        /// other calls on this instance. On failure it returns 0 and the connection is closed.
         /// </summary>
         public async Task<int> RunAsyncCommand(string str)
         {
@@ -210,6 +212,7 @@ namespace ClientChat.DataBase
                 }
                 catch (Exception)
                 {
+                    con.Close();
                     return 0;
                 }
             });
