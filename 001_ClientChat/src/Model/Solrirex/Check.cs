@@ -246,7 +246,7 @@ namespace ClientChat.Model.Solrirex
                 if (Globals.GetSoftwareUSE() == "Solrirex")
                     vcheck.Taraf_T = vcode[2];
                 else if (Globals.GetSoftwareUSE() == "Prireren")
-                    vcheck.Taraf_T = Convert.ToInt32(Hesab.GetAccountCode(Hesab.RecDoc));
+                    vcheck.Taraf_T = Convert.ToInt32(Hesab.GetAccountCode(vcheck.Chk_Kind == 1 ? Hesab.DlDoc : Hesab.RecDoc));
 
                 vcheck.Comment = Globals.NormalizePersianNumber(Convert.ToString(obj["CM"]));
                 vcheck.Bank = Convert.ToString(obj["BK"]);
@@ -262,7 +262,8 @@ namespace ClientChat.Model.Solrirex
             }
             catch (Exception ex)
             {
-                return vcheck;
+                Globals.WriteException(ex.Message, "تبدیل چک");
+                return null;
             }
 
         }
@@ -288,7 +289,9 @@ namespace ClientChat.Model.Solrirex
                 for (int i = 0; i < jarray.Count; i++)
                 {
                     JObject a = JObject.Parse(jarray[i].ToString());
-                    result.Add(JSON2ROW(a));
+                    Check vrow = JSON2ROW(a);
+                    if (vrow != null)
+                        result.Add(vrow);
                 }
                 return result;
             }
