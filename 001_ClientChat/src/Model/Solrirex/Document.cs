@@ -27,7 +27,7 @@ namespace ClientChat.Model.Solrirex
 
         /// <summary>
         /// The next voucher number is the current maximum Sanad_Num plus one. It returns 2 when the
-        /// select yields no rows and -1 on any exception, so callers must treat -1 as failure. Two
+        /// table is empty or the select yields no rows and -1 on any exception, so callers must treat -1 as failure. Two
         /// callers running at the same moment can receive the same number.
         /// </summary>
         public static int GetNewDocumentNumber()
@@ -37,7 +37,7 @@ namespace ClientChat.Model.Solrirex
                 string Q = "SELECT  max([Sanad_Num])+1 as NewNum  FROM " + TABLE_NAME;
                 Database d = new Database();
                 DataTable t = d.select(Q);
-                if (t.Rows.Count > 0)
+                if (t.Rows.Count > 0 && t.Rows[0]["NewNum"] != DBNull.Value)
                 {
                     return (Convert.ToInt32(t.Rows[0]["NewNum"]));
                 }
@@ -290,6 +290,7 @@ namespace ClientChat.Model.Solrirex
             catch (Exception ime)
             {
                 Globals.WriteException(ime.Message, "خطا در حین ثبت اسناد فاکتور");
+                list1.Clear();
                 return list1;
             }
         }
