@@ -48,7 +48,7 @@ namespace ClientChat.Models.MDalleVan
                 CategoryKey item = new CategoryKey();
                 item.ID = Convert.ToInt32(dr["ID"]);
                 item.CategoryCode = Convert.ToInt32(dr["CategoryCode"]);
-                item.GoodCode = Convert.ToInt32(dr["GoodCode"]);
+                item.GoodCode = Convert.ToInt64(dr["GoodCode"]);
                 item.Title = dr["Title"].ToString();
                 item.COrder = Convert.ToInt32(dr["COrder"]);
                 item.Price = Convert.ToDouble(dr["Price"]);
@@ -62,7 +62,7 @@ namespace ClientChat.Models.MDalleVan
             try
             {
                 SqliteDataBase db = new SqliteDataBase();
-                db.insert("Insert into TCategoryKey(CategoryCode,GoodCode,Title,COrder,Price) values(" + t.CategoryCode + "," + t.GoodCode + ",'" + EscapeText(t.Title) + "'," + t.COrder + "," + t.Price + ")");
+                db.insert("Insert into TCategoryKey(CategoryCode,GoodCode,Title,COrder,Price) values(" + t.CategoryCode + "," + t.GoodCode + ",'" + EscapeText(t.Title) + "'," + t.COrder + "," + t.Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
                 return true;
 
             }
