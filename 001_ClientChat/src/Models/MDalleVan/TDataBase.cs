@@ -68,9 +68,9 @@ namespace ClientChat.Models.MDalleVan
         /// </summary>
         public String updateDatabaseVersion(Double value, int did)
         {
-            // Double.ToString follows the current culture. Under a locale with a comma decimal
-            // separator, 1.5 becomes "1,5" and the SQL text changes.
-            return "update TDataBase set VersionNumber=" + value.ToString() + " where ID=" + did.ToString() + ";";
+            // The value is formatted with the invariant culture, so the decimal separator is
+            // always a dot whatever the current locale.
+            return "update TDataBase set VersionNumber=" + value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where ID=" + did.ToString() + ";";
         }
 
         /// <summary>
