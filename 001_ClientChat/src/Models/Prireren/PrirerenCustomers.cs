@@ -110,6 +110,7 @@ namespace ClientChat.Models.Prireren
             string CS = ValueSettings.ReadString("LocalConnectionString");
             using (PrirerenContextDataContext context = new PrirerenContextDataContext(CS))
             {
+                List<object> TelList = new List<object>();
                 for (int i = 0; i < strCode.Length; i++)
                 {
                     var q = from x in context.Ashkhas
@@ -146,13 +147,11 @@ namespace ClientChat.Models.Prireren
                     // Only this second projection is serialized, so strCode is dropped and the
                     // JSON keeps the nine fields named here.
                     var q2 = q1.Select(x => new { KolCode = x.KolCode, MoeenCode = x.MoeenCode, TafsiliCode = x.TafsiliCode, CName = x.CName, Tel = x.Tel, Mobile = x.Mobile, Address = x.Address, Other = x.Other, Fd5 = x.Fd5 }).ToList();
-                    // This returns inside the first pass of the loop, so only strCode[0] is ever
-                    // searched; later codes are never read.
-                    return JsonConvert.SerializeObject(q2);
+                    // Rows for every code are gathered here and serialized together after the loop.
+                    TelList.AddRange(q2);
                 }
-                // Reached only when strCode is empty: the result is then an empty JSON array, not
-                // null.
-                return "[]";
+                // When strCode is empty the result is an empty JSON array, not null.
+                return JsonConvert.SerializeObject(TelList);
             }
         }
         /// <summary>
