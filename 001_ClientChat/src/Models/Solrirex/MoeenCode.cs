@@ -30,7 +30,7 @@ namespace ClientChat.Models.Solrirex
         /// <returns></returns>
         public string KolToJson()
         {
-            string sql = "SELECT KolCode,Code,CName,FROM tbl_Moeen";
+            string sql = "SELECT KolCode,Code,CName FROM tbl_Moeen";
             Database db = new Database();
             return Newtonsoft.Json.JsonConvert.SerializeObject(db.select(sql), new Newtonsoft.Json.JsonConverter[] { new Newtonsoft.Json.Converters.DataTableConverter() });
         }
