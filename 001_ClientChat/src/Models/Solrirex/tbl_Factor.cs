@@ -445,28 +445,28 @@ namespace ClientChat.Models.Solrirex
             if (z_bool.m_Acc_M == true) { SQLStr += strDeli + "'" +m_Acc_M.ToString() + "'"; strDeli = " , "; }
             if (z_bool.m_FactorKind == true) { SQLStr += strDeli + "'" +m_FactorKind.ToString() + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_T == true) { SQLStr += strDeli + "'" +m_Dealer_T.ToString() + "'"; strDeli = " , "; }
-            if (z_bool.m_Discont == true) { SQLStr += strDeli + "'" +m_Discont.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Discont == true) { SQLStr += strDeli + "'" +m_Discont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Factor_Date == true) { SQLStr += strDeli + "'" + SqlText(m_Factor_Date) + "'"; strDeli = " , "; }
             if (z_bool.m_Driver_M == true) { SQLStr += strDeli + "'" +m_Driver_M.ToString() + "'"; strDeli = " , "; }
             if (z_bool.m_Driver_T == true) { SQLStr += strDeli + "'" +m_Driver_T.ToString() + "'"; strDeli = " , "; }
             if (z_bool.m_F4 == true) { SQLStr += strDeli + "'" + SqlText(m_F4) + "'"; strDeli = " , "; }
-            if (z_bool.m_Bed == true) { SQLStr += strDeli + "'" +m_Bed.ToString() + "'"; strDeli = " , "; }
-            if (z_bool.m_Tedad == true) { SQLStr += strDeli + "'" +m_Tedad.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Bed == true) { SQLStr += strDeli + "'" +m_Bed.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
+            if (z_bool.m_Tedad == true) { SQLStr += strDeli + "'" +m_Tedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_TitleCode == true) { SQLStr += strDeli + "'" +m_TitleCode.ToString() + "'"; strDeli = " , "; }
-            if (z_bool.m_DealerPercent == true) { SQLStr += strDeli + "'" +m_DealerPercent.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_DealerPercent == true) { SQLStr += strDeli + "'" +m_DealerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_M == true) { SQLStr += strDeli + "'" +m_Dealer_M.ToString() + "'"; strDeli = " , "; }
             if (z_bool.m_TruckNum == true) { SQLStr += strDeli + "'" + SqlText(m_TruckNum) + "'"; strDeli = " , "; }
             if (z_bool.m_IsHesab == true) { SQLStr += strDeli + m_IsHesab.ToString(); strDeli = " , "; }
-            if (z_bool.m_Pocket == true) { SQLStr += strDeli + "'" +m_Pocket.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Pocket == true) { SQLStr += strDeli + "'" +m_Pocket.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F8 == true) { SQLStr += strDeli + "'" + SqlText(m_F8) + "'"; strDeli = " , "; }
-            if (z_bool.m_Number == true) { SQLStr += strDeli + "'" + m_Number.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Number == true) { SQLStr += strDeli + "'" + m_Number.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Sanad_Num == true) { SQLStr += strDeli + "'" + m_Sanad_Num.ToString() + "'"; strDeli = " , "; }
-            if (z_bool.m_Price == true) { SQLStr += strDeli + "'" + m_Price.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Price == true) { SQLStr += strDeli + "'" + m_Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F3 == true) { SQLStr += strDeli + "'" + SqlText(m_F3) + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_K == true) { SQLStr += strDeli + "'" +m_Dealer_K.ToString() + "'"; strDeli = " , "; }
-            if (z_bool.m_Remain == true) { SQLStr += strDeli + "'" +m_Remain.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_Remain == true) { SQLStr += strDeli + "'" +m_Remain.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_FactorComment == true) { SQLStr += strDeli + "'" + SqlText(m_FactorComment) + "'"; strDeli = " , "; }
-            if (z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "'" +m_GoodsDiscont.ToString() + "'"; strDeli = " , "; }
+            if (z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "'" +m_GoodsDiscont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F9 == true) { SQLStr += strDeli + "'" + SqlText(m_F9) + "'"; strDeli = " , "; }
             if (z_bool.m_ConsumFkCode == true) { SQLStr += strDeli + "'" +m_ConsumFkCode.ToString() + "'"; strDeli = " , "; }
 
@@ -502,28 +502,28 @@ namespace ClientChat.Models.Solrirex
             if (z_bool.m_Acc_M == true) { SQLStr += strDeli + "Acc_M='" +m_Acc_M + "'"; strDeli = " , "; }
             if (z_bool.m_FactorKind == true) { SQLStr += strDeli + "FactorKind='" +m_FactorKind + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_T == true) { SQLStr += strDeli + "Dealer_T='" + m_Dealer_T + "'"; strDeli = " , "; }
-            if (z_bool.m_Discont == true) { SQLStr += strDeli + "Discont='" + m_Discont + "'"; strDeli = " , "; }
+            if (z_bool.m_Discont == true) { SQLStr += strDeli + "Discont='" + m_Discont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Factor_Date == true) { SQLStr += strDeli + "Factor_Date='" + SqlText(m_Factor_Date) + "'"; strDeli = " , "; }
             if (z_bool.m_Driver_M == true) { SQLStr += strDeli + "Driver_M='" +m_Driver_M + "'"; strDeli = " , "; }
             if (z_bool.m_Driver_T == true) { SQLStr += strDeli + "Driver_T='" +m_Driver_T + "'"; strDeli = " , "; }
             if (z_bool.m_F4 == true) { SQLStr += strDeli + "F4='" + SqlText(m_F4) + "'"; strDeli = " , "; }
-            if (z_bool.m_Bed == true) { SQLStr += strDeli + "Bed='" +m_Bed + "'"; strDeli = " , "; }
-            if (z_bool.m_Tedad == true) { SQLStr += strDeli + "Tedad='" +m_Tedad + "'"; strDeli = " , "; }
+            if (z_bool.m_Bed == true) { SQLStr += strDeli + "Bed='" +m_Bed.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
+            if (z_bool.m_Tedad == true) { SQLStr += strDeli + "Tedad='" +m_Tedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_TitleCode == true) { SQLStr += strDeli + "TitleCode='" +m_TitleCode + "'"; strDeli = " , "; }
-            if (z_bool.m_DealerPercent == true) { SQLStr += strDeli + "DealerPercent='" +m_DealerPercent + "'"; strDeli = " , "; }
+            if (z_bool.m_DealerPercent == true) { SQLStr += strDeli + "DealerPercent='" +m_DealerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_M == true) { SQLStr += strDeli + "Dealer_M='" +m_Dealer_M + "'"; strDeli = " , "; }
             if (z_bool.m_TruckNum == true) { SQLStr += strDeli + "TruckNum='" + SqlText(m_TruckNum) + "'"; strDeli = " , "; }
             if (z_bool.m_IsHesab == true) { SQLStr += strDeli + "IsHesab=" +m_IsHesab; strDeli = " , "; }
-            if (z_bool.m_Pocket == true) { SQLStr += strDeli + "Pocket='" +m_Pocket + "'"; strDeli = " , "; }
+            if (z_bool.m_Pocket == true) { SQLStr += strDeli + "Pocket='" +m_Pocket.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F8 == true) { SQLStr += strDeli + "F8='" + SqlText(m_F8) + "'"; strDeli = " , "; }
-            if (z_bool.m_Number == true) { SQLStr += strDeli + "Number='" +m_Number + "'"; strDeli = " , "; }
+            if (z_bool.m_Number == true) { SQLStr += strDeli + "Number='" +m_Number.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_Sanad_Num == true) { SQLStr += strDeli + "Sanad_Num='" +m_Sanad_Num + "'"; strDeli = " , "; }
-            if (z_bool.m_Price == true) { SQLStr += strDeli + "Price='" +m_Price + "'"; strDeli = " , "; }
+            if (z_bool.m_Price == true) { SQLStr += strDeli + "Price='" +m_Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F3 == true) { SQLStr += strDeli + "F3='" + SqlText(m_F3) + "'"; strDeli = " , "; }
             if (z_bool.m_Dealer_K == true) { SQLStr += strDeli + "Dealer_K='" +m_Dealer_K + "'"; strDeli = " , "; }
-            if (z_bool.m_Remain == true) { SQLStr += strDeli + "Remain='" +m_Remain + "'"; strDeli = " , "; }
+            if (z_bool.m_Remain == true) { SQLStr += strDeli + "Remain='" +m_Remain.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_FactorComment == true) { SQLStr += strDeli + "FactorComment='" + SqlText(m_FactorComment) + "'"; strDeli = " , "; }
-            if (z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "GoodsDiscont='" +m_GoodsDiscont + "'"; strDeli = " , "; }
+            if (z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "GoodsDiscont='" +m_GoodsDiscont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " , "; }
             if (z_bool.m_F9 == true) { SQLStr += strDeli + "F9='" + SqlText(m_F9) + "'"; strDeli = " , "; }
             if (z_bool.m_ConsumFkCode == true) { SQLStr += strDeli + "ConsumFkCode='" +m_ConsumFkCode + "'"; strDeli = " , "; }
 
@@ -551,28 +551,28 @@ namespace ClientChat.Models.Solrirex
             if (z_WhereClause.z_bool.m_Acc_M == true) { SQLStr += strDeli + "Acc_M='" +z_WhereClause.Acc_M.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_FactorKind == true) { SQLStr += strDeli + "FactorKind='" +z_WhereClause.FactorKind.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Dealer_T == true) { SQLStr += strDeli + "Dealer_T='" +z_WhereClause.Dealer_T.ToString() + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Discont == true) { SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Discont == true) { SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Factor_Date == true) { SQLStr += strDeli + "Factor_Date='" + SqlText(z_WhereClause.Factor_Date) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Driver_M == true) { SQLStr += strDeli + "Driver_M='" +z_WhereClause.Driver_M.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Driver_T == true) { SQLStr += strDeli + "Driver_T='" +z_WhereClause.Driver_T.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_F4 == true) { SQLStr += strDeli + "F4='" + SqlText(z_WhereClause.F4) + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Bed == true) { SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString() + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Tedad == true) { SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Bed == true) { SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Tedad == true) { SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_TitleCode == true) { SQLStr += strDeli + "TitleCode='" +z_WhereClause.TitleCode.ToString() + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_DealerPercent == true) { SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_DealerPercent == true) { SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Dealer_M == true) { SQLStr += strDeli + "Dealer_M='" +z_WhereClause.Dealer_M.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_TruckNum == true) { SQLStr += strDeli + "TruckNum='" + SqlText(z_WhereClause.TruckNum) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_IsHesab == true) { SQLStr += strDeli + "IsHesab=" +z_WhereClause.IsHesab; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Pocket == true) { SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Pocket == true) { SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_F8 == true) { SQLStr += strDeli + "F8='" + SqlText(z_WhereClause.F8) + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Number == true) { SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Number == true) { SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Sanad_Num == true) { SQLStr += strDeli + "Sanad_Num='" +z_WhereClause.Sanad_Num.ToString() + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Price == true) { SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Price == true) { SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_F3 == true) { SQLStr += strDeli + "F3='" + SqlText(z_WhereClause.F3) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_Dealer_K == true) { SQLStr += strDeli + "Dealer_K='" +z_WhereClause.Dealer_K.ToString() + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_Remain == true) { SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_Remain == true) { SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_FactorComment == true) { SQLStr += strDeli + "FactorComment='" + SqlText(z_WhereClause.FactorComment) + "'"; strDeli = " AND "; }
-            if (z_WhereClause.z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString() + "'"; strDeli = " AND "; }
+            if (z_WhereClause.z_bool.m_GoodsDiscont == true) { SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_F9 == true) { SQLStr += strDeli + "F9='" + SqlText(z_WhereClause.F9) + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.m_ConsumFkCode == true) { SQLStr += strDeli + "ConsumFkCode='" +z_WhereClause.ConsumFkCode.ToString() + "'"; strDeli = " AND "; }
             if (z_WhereClause.z_bool.MyWhere == true)
@@ -705,7 +705,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Discont == true)
             { 
-                 SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString() + "'"; 
+                 SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Factor_Date == true)
@@ -730,12 +730,12 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Bed == true)
             { 
-                 SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString() + "'"; 
+                 SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Tedad == true)
             { 
-                 SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString() + "'"; 
+                 SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_TitleCode == true)
@@ -745,7 +745,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_DealerPercent == true)
             { 
-                 SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString() + "'"; 
+                 SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Dealer_M == true)
@@ -765,7 +765,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Pocket == true)
             { 
-                 SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString() + "'"; 
+                 SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F8 == true)
@@ -775,7 +775,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Number == true)
             { 
-                 SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString() + "'"; 
+                 SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Sanad_Num == true)
@@ -785,7 +785,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Price == true)
             { 
-                 SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString() + "'"; 
+                 SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F3 == true)
@@ -800,7 +800,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Remain == true)
             { 
-                 SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString() + "'"; 
+                 SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_FactorComment == true)
@@ -810,7 +810,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_GoodsDiscont == true)
             { 
-                 SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString() + "'"; 
+                 SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F9 == true)
@@ -953,7 +953,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Discont == true)
             { 
-                 SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString() + "'"; 
+                 SQLStr += strDeli + "Discont='" +z_WhereClause.Discont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Factor_Date == true)
@@ -978,12 +978,12 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Bed == true)
             { 
-                 SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString() + "'"; 
+                 SQLStr += strDeli + "Bed='" +z_WhereClause.Bed.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Tedad == true)
             { 
-                 SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString() + "'"; 
+                 SQLStr += strDeli + "Tedad='" +z_WhereClause.Tedad.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_TitleCode == true)
@@ -993,7 +993,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_DealerPercent == true)
             { 
-                 SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString() + "'"; 
+                 SQLStr += strDeli + "DealerPercent='" +z_WhereClause.DealerPercent.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Dealer_M == true)
@@ -1013,7 +1013,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Pocket == true)
             { 
-                 SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString() + "'"; 
+                 SQLStr += strDeli + "Pocket='" +z_WhereClause.Pocket.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F8 == true)
@@ -1023,7 +1023,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Number == true)
             { 
-                 SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString() + "'"; 
+                 SQLStr += strDeli + "Number='" +z_WhereClause.Number.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_Sanad_Num == true)
@@ -1033,7 +1033,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Price == true)
             { 
-                 SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString() + "'"; 
+                 SQLStr += strDeli + "Price='" +z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F3 == true)
@@ -1048,7 +1048,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_Remain == true)
             { 
-                 SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString() + "'"; 
+                 SQLStr += strDeli + "Remain='" +z_WhereClause.Remain.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_FactorComment == true)
@@ -1058,7 +1058,7 @@ namespace ClientChat.Models.Solrirex
             } 
             if (z_WhereClause.z_bool.m_GoodsDiscont == true)
             { 
-                 SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString() + "'"; 
+                 SQLStr += strDeli + "GoodsDiscont='" +z_WhereClause.GoodsDiscont.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                  strDeli = " AND "; 
             } 
             if (z_WhereClause.z_bool.m_F9 == true)
