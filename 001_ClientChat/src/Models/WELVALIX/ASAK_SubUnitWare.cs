@@ -35,9 +35,9 @@ namespace ClientChat.Models.WELVALIX
                 row.Lname = Convert.ToString(dt.Rows[i]["Lname"]);
                 row.Row = Convert.ToInt32(dt.Rows[i]["Row"]);
                 row.IdWare = Convert.ToInt32(dt.Rows[i]["IdWare"]);
-                // Mult is converted to Int32, so a fractional multiplier is rounded and a DBNull
+                // Mult is converted to Double, so a fractional multiplier is kept; a DBNull
                 // throws.
-                row.Mult = Convert.ToInt32(dt.Rows[i]["Mult"]);
+                row.Mult = Convert.ToDouble(dt.Rows[i]["Mult"]);
                 myList.Add(row);
             }
 
