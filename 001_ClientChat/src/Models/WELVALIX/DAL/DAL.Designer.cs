@@ -2,6 +2,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 {
 	using System;
 	using System.Data.SqlTypes;
+	using System.Globalization;
 
 
 	internal static class SqlText
@@ -134,7 +135,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_bool.m_Mult)
 			{
-   				sqlClause  += sep +  "'" + m_Mult.ToString()+ "'";
+   				sqlClause  += sep +  "'" + m_Mult.ToString(CultureInfo.InvariantCulture)+ "'";
 				sep = " , ";
 			}
 			sqlClause  += ")";
@@ -169,7 +170,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_bool.m_Mult)
 			{
-   				sqlClause += sep + "Mult='" + m_Mult.ToString() + "'";
+   				sqlClause += sep + "Mult='" + m_Mult.ToString(CultureInfo.InvariantCulture) + "'";
    				sep = " , ";
 			}
    			sep = " WHERE ";
@@ -195,7 +196,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_Mult)
 			{
-   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString() + "'";
+   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString(CultureInfo.InvariantCulture) + "'";
    				sep = " AND ";
 			}
 			if (z_WhereClause.z_bool.MyWhere)
@@ -233,7 +234,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_Mult)
 			{
-   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString() + "'";
+   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString(CultureInfo.InvariantCulture) + "'";
    				sep = " AND ";
 			}
 			if (z_WhereClause.z_bool.MyWhere)
@@ -270,7 +271,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_Mult)
 			{
-   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString() + "'";
+   				sqlClause += sep + "Mult='" + z_WhereClause.Mult.ToString(CultureInfo.InvariantCulture) + "'";
    				sep = " AND ";
 			}
 			if (z_WhereClause.z_bool.MyWhere)
@@ -364,7 +365,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			set {
 				z_bool.m_Mult = true;
 				m_Mult = value;
-				if (z_bool.m_Mult) { _zWhereClause = _zWhereClause + z_sep + "Mult='" + Mult.ToString() + "'"; z_sep = " AND ";}
+				if (z_bool.m_Mult) { _zWhereClause = _zWhereClause + z_sep + "Mult='" + Mult.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND ";}
 			}
 		}
 
