@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Data.Linq;
 using System.Windows.Forms;
 
@@ -295,49 +296,49 @@ namespace ClientChat.Models.WELVALIX.DAL
             cmdText += ") VALUES (";
             z_AND = "";
             if (z_bool.m_SlParam1) {
-                cmdText += z_AND + "'" +  m_SlParam1.ToString() + "'";
+                cmdText += z_AND + "'" +  m_SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_BatchCode) {
                 cmdText += z_AND + "'" +  SqlLiteral(m_BatchCode) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Price) {
-                cmdText += z_AND + "'" +  m_Price.ToString() + "'";
+                cmdText += z_AND + "'" +  m_Price.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_PriceSlParam1) {
-                cmdText += z_AND + "'" +  m_PriceSlParam1.ToString() + "'";
+                cmdText += z_AND + "'" +  m_PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Mandeh) {
-                cmdText += z_AND + "'" +  m_Mandeh.ToString() + "'";
+                cmdText += z_AND + "'" +  m_Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_PriceSlParam2) {
-                cmdText += z_AND + "'" +  m_PriceSlParam2.ToString() + "'";
+                cmdText += z_AND + "'" +  m_PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_IdDetail) {
                 cmdText += z_AND + "'" +  m_IdDetail.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SlParam2) {
-                cmdText += z_AND + "'" +  m_SlParam2.ToString() + "'";
+                cmdText += z_AND + "'" +  m_SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_BonusPrice) {
-                cmdText += z_AND + "'" +  m_BonusPrice.ToString() + "'";
+                cmdText += z_AND + "'" +  m_BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SubUnit) {
                 cmdText += z_AND + "'" +  m_SubUnit.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Ware) {
-                cmdText += z_AND + "'" +  m_Ware.ToString() + "'";
+                cmdText += z_AND + "'" +  m_Ware.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_NumSubUnit) {
-                cmdText += z_AND + "'" +  m_NumSubUnit.ToString() + "'";
+                cmdText += z_AND + "'" +  m_NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_LinkSubSl_Doc) {
-                cmdText += z_AND + "'" +  m_LinkSubSl_Doc.ToString() + "'";
+                cmdText += z_AND + "'" +  m_LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_LinkDoc) {
                 cmdText += z_AND + "'" +  m_LinkDoc.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SysBonusPrice) {
-                cmdText += z_AND + "'" +  m_SysBonusPrice.ToString() + "'";
+                cmdText += z_AND + "'" +  m_SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Row) {
                 cmdText += z_AND + "'" +  m_Row.ToString() + "'";
@@ -352,13 +353,13 @@ namespace ClientChat.Models.WELVALIX.DAL
                 cmdText += z_AND + "'" +  m_LinkSl_Doc.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Num) {
-                cmdText += z_AND + "'" +  m_Num.ToString() + "'";
+                cmdText += z_AND + "'" +  m_Num.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_XmlWPrp) {
                 cmdText += z_AND + "'" +  SqlLiteral(m_XmlWPrp) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_IdDoc) {
-                cmdText += z_AND + "'" +  m_IdDoc.ToString() + "'";
+                cmdText += z_AND + "'" +  m_IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             cmdText += ")";
             return cmdText;
@@ -370,49 +371,49 @@ namespace ClientChat.Models.WELVALIX.DAL
             string z_AND = "";
             string cmdText = "UPDATE Sl_Details SET ";
             if (z_bool.m_SlParam1) {
-                cmdText += z_AND + "SlParam1='" + m_SlParam1.ToString() + "'";
+                cmdText += z_AND + "SlParam1='" + m_SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_BatchCode) {
                 cmdText += z_AND + "BatchCode='" + SqlLiteral(m_BatchCode) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Price) {
-                cmdText += z_AND + "Price='" + m_Price.ToString() + "'";
+                cmdText += z_AND + "Price='" + m_Price.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_PriceSlParam1) {
-                cmdText += z_AND + "PriceSlParam1='" + m_PriceSlParam1.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam1='" + m_PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Mandeh) {
-                cmdText += z_AND + "Mandeh='" + m_Mandeh.ToString() + "'";
+                cmdText += z_AND + "Mandeh='" + m_Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_PriceSlParam2) {
-                cmdText += z_AND + "PriceSlParam2='" + m_PriceSlParam2.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam2='" + m_PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_IdDetail) {
                 cmdText += z_AND + "IdDetail='" + m_IdDetail.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SlParam2) {
-                cmdText += z_AND + "SlParam2='" + m_SlParam2.ToString() + "'";
+                cmdText += z_AND + "SlParam2='" + m_SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_BonusPrice) {
-                cmdText += z_AND + "BonusPrice='" + m_BonusPrice.ToString() + "'";
+                cmdText += z_AND + "BonusPrice='" + m_BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SubUnit) {
                 cmdText += z_AND + "SubUnit='" + m_SubUnit.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Ware) {
-                cmdText += z_AND + "Ware='" + m_Ware.ToString() + "'";
+                cmdText += z_AND + "Ware='" + m_Ware.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_NumSubUnit) {
-                cmdText += z_AND + "NumSubUnit='" + m_NumSubUnit.ToString() + "'";
+                cmdText += z_AND + "NumSubUnit='" + m_NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_LinkSubSl_Doc) {
-                cmdText += z_AND + "LinkSubSl_Doc='" + m_LinkSubSl_Doc.ToString() + "'";
+                cmdText += z_AND + "LinkSubSl_Doc='" + m_LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_LinkDoc) {
                 cmdText += z_AND + "LinkDoc='" + m_LinkDoc.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_SysBonusPrice) {
-                cmdText += z_AND + "SysBonusPrice='" + m_SysBonusPrice.ToString() + "'";
+                cmdText += z_AND + "SysBonusPrice='" + m_SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Row) {
                 cmdText += z_AND + "Row='" + m_Row.ToString() + "'";
@@ -427,60 +428,60 @@ namespace ClientChat.Models.WELVALIX.DAL
                 cmdText += z_AND + "LinkSl_Doc='" + m_LinkSl_Doc.ToString() + "'";
                 z_AND = " , " ; }
             if (z_bool.m_Num) {
-                cmdText += z_AND + "Num='" + m_Num.ToString() + "'";
+                cmdText += z_AND + "Num='" + m_Num.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_XmlWPrp) {
                 cmdText += z_AND + "XmlWPrp='" + SqlLiteral(m_XmlWPrp) + "'";
                 z_AND = " , " ; }
             if (z_bool.m_IdDoc) {
-                cmdText += z_AND + "IdDoc='" + m_IdDoc.ToString() + "'";
+                cmdText += z_AND + "IdDoc='" + m_IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " , " ; }
 			// WHERE ...
             z_AND = " WHERE ";
             if (z_WhereClause.z_bool.m_SlParam1) {
-                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString() + "'";
+                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BatchCode) {
                 cmdText += z_AND + "BatchCode='" + SqlLiteral(z_WhereClause.BatchCode) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Price) {
-                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString() + "'";
+                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam1) {
-                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Mandeh) {
-                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString() + "'";
+                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam2) {
-                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDetail) {
                 cmdText += z_AND + "IdDetail='" + z_WhereClause.IdDetail.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SlParam2) {
-                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString() + "'";
+                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BonusPrice) {
-                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString() + "'";
+                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SubUnit) {
                 cmdText += z_AND + "SubUnit='" + z_WhereClause.SubUnit.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Ware) {
-                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString() + "'";
+                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_NumSubUnit) {
-                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString() + "'";
+                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkSubSl_Doc) {
-                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString() + "'";
+                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkDoc) {
                 cmdText += z_AND + "LinkDoc='" + z_WhereClause.LinkDoc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SysBonusPrice) {
-                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString() + "'";
+                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Row) {
                 cmdText += z_AND + "Row='" + z_WhereClause.Row.ToString() + "'";
@@ -495,13 +496,13 @@ namespace ClientChat.Models.WELVALIX.DAL
                 cmdText += z_AND + "LinkSl_Doc='" + z_WhereClause.LinkSl_Doc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Num) {
-                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString() + "'";
+                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_XmlWPrp) {
                 cmdText += z_AND + "XmlWPrp='" + SqlLiteral(z_WhereClause.XmlWPrp) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDoc) {
-                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString() + "'";
+                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.MyWhere) {
                 cmdText += z_AND + z_WhereClause.MyWhere;
@@ -515,49 +516,49 @@ namespace ClientChat.Models.WELVALIX.DAL
             string z_AND = " WHERE ";
             string cmdText = "DELETE FROM Sl_Details";
             if (z_WhereClause.z_bool.m_SlParam1) {
-                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString() + "'";
+                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BatchCode) {
                 cmdText += z_AND + "BatchCode='" + SqlLiteral(z_WhereClause.BatchCode) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Price) {
-                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString() + "'";
+                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam1) {
-                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Mandeh) {
-                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString() + "'";
+                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam2) {
-                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDetail) {
                 cmdText += z_AND + "IdDetail='" + z_WhereClause.IdDetail.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SlParam2) {
-                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString() + "'";
+                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BonusPrice) {
-                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString() + "'";
+                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SubUnit) {
                 cmdText += z_AND + "SubUnit='" + z_WhereClause.SubUnit.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Ware) {
-                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString() + "'";
+                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_NumSubUnit) {
-                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString() + "'";
+                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkSubSl_Doc) {
-                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString() + "'";
+                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkDoc) {
                 cmdText += z_AND + "LinkDoc='" + z_WhereClause.LinkDoc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SysBonusPrice) {
-                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString() + "'";
+                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Row) {
                 cmdText += z_AND + "Row='" + z_WhereClause.Row.ToString() + "'";
@@ -572,13 +573,13 @@ namespace ClientChat.Models.WELVALIX.DAL
                 cmdText += z_AND + "LinkSl_Doc='" + z_WhereClause.LinkSl_Doc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Num) {
-                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString() + "'";
+                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_XmlWPrp) {
                 cmdText += z_AND + "XmlWPrp='" + SqlLiteral(z_WhereClause.XmlWPrp) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDoc) {
-                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString() + "'";
+                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.MyWhere) {
                 cmdText += z_AND + z_WhereClause.MyWhere;
@@ -591,49 +592,49 @@ namespace ClientChat.Models.WELVALIX.DAL
             string z_AND = " WHERE ";
             string cmdText = "SELECT * FROM Sl_Details";
             if (z_WhereClause.z_bool.m_SlParam1) {
-                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString() + "'";
+                cmdText += z_AND + "SlParam1='" + z_WhereClause.SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BatchCode) {
                 cmdText += z_AND + "BatchCode='" + SqlLiteral(z_WhereClause.BatchCode) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Price) {
-                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString() + "'";
+                cmdText += z_AND + "Price='" + z_WhereClause.Price.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam1) {
-                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam1='" + z_WhereClause.PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Mandeh) {
-                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString() + "'";
+                cmdText += z_AND + "Mandeh='" + z_WhereClause.Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_PriceSlParam2) {
-                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString() + "'";
+                cmdText += z_AND + "PriceSlParam2='" + z_WhereClause.PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDetail) {
                 cmdText += z_AND + "IdDetail='" + z_WhereClause.IdDetail.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SlParam2) {
-                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString() + "'";
+                cmdText += z_AND + "SlParam2='" + z_WhereClause.SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_BonusPrice) {
-                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString() + "'";
+                cmdText += z_AND + "BonusPrice='" + z_WhereClause.BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SubUnit) {
                 cmdText += z_AND + "SubUnit='" + z_WhereClause.SubUnit.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Ware) {
-                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString() + "'";
+                cmdText += z_AND + "Ware='" + z_WhereClause.Ware.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_NumSubUnit) {
-                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString() + "'";
+                cmdText += z_AND + "NumSubUnit='" + z_WhereClause.NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkSubSl_Doc) {
-                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString() + "'";
+                cmdText += z_AND + "LinkSubSl_Doc='" + z_WhereClause.LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_LinkDoc) {
                 cmdText += z_AND + "LinkDoc='" + z_WhereClause.LinkDoc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_SysBonusPrice) {
-                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString() + "'";
+                cmdText += z_AND + "SysBonusPrice='" + z_WhereClause.SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Row) {
                 cmdText += z_AND + "Row='" + z_WhereClause.Row.ToString() + "'";
@@ -648,13 +649,13 @@ namespace ClientChat.Models.WELVALIX.DAL
                 cmdText += z_AND + "LinkSl_Doc='" + z_WhereClause.LinkSl_Doc.ToString() + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_Num) {
-                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString() + "'";
+                cmdText += z_AND + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_XmlWPrp) {
                 cmdText += z_AND + "XmlWPrp='" + SqlLiteral(z_WhereClause.XmlWPrp) + "'";
                 z_AND = " AND " ; }
             if (z_WhereClause.z_bool.m_IdDoc) {
-                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString() + "'";
+                cmdText += z_AND + "IdDoc='" + z_WhereClause.IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                 z_AND = " AND " ; }  
             if (z_WhereClause.z_bool.MyWhere) {
                 cmdText += z_AND + z_WhereClause.MyWhere;
