@@ -1,5 +1,6 @@
 using System;
 using System.Data.SQLite;
+using System.Globalization;
 
 namespace ClientChat.Models.WELVALIX.DAL
 {
@@ -174,10 +175,10 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_SlParam1 = value;
                 if (z_bool.m_SlParam1)
                 {
-                    // The number comes from double.ToString() with the current culture and is then
-                    // wrapped in quotes. A culture with a comma decimal separator writes 1.5 as
-                    // "1,5", so the text depends on the thread's culture.
-                    _zWhereClause = _zWhereClause + z_sep + "SlParam1='" + this.SlParam1.ToString() + "'";
+                    // The number comes from double.ToString() with the invariant culture and is then
+                    // wrapped in quotes, so 1.5 is always written as "1.5" whatever the thread's
+                    // culture.
+                    _zWhereClause = _zWhereClause + z_sep + "SlParam1='" + this.SlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -218,7 +219,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_Price = value;
                 if (z_bool.m_Price)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "Price='" + this.Price.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "Price='" + this.Price.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -235,7 +236,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_PriceSlParam1 = value;
                 if (z_bool.m_PriceSlParam1)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "PriceSlParam1='" + this.PriceSlParam1.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "PriceSlParam1='" + this.PriceSlParam1.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -252,7 +253,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_Mandeh = value;
                 if (z_bool.m_Mandeh)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "Mandeh='" + this.Mandeh.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "Mandeh='" + this.Mandeh.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -269,7 +270,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_PriceSlParam2 = value;
                 if (z_bool.m_PriceSlParam2)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "PriceSlParam2='" + this.PriceSlParam2.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "PriceSlParam2='" + this.PriceSlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -305,7 +306,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_SlParam2 = value;
                 if (z_bool.m_SlParam2)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "SlParam2='" + this.SlParam2.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "SlParam2='" + this.SlParam2.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -322,7 +323,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_BonusPrice = value;
                 if (z_bool.m_BonusPrice)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "BonusPrice='" + this.BonusPrice.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "BonusPrice='" + this.BonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -356,7 +357,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_Ware = value;
                 if (z_bool.m_Ware)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "Ware='" + this.Ware.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "Ware='" + this.Ware.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -373,7 +374,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_NumSubUnit = value;
                 if (z_bool.m_NumSubUnit)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "NumSubUnit='" + this.NumSubUnit.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "NumSubUnit='" + this.NumSubUnit.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -390,7 +391,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_LinkSubSl_Doc = value;
                 if (z_bool.m_LinkSubSl_Doc)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "LinkSubSl_Doc='" + this.LinkSubSl_Doc.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "LinkSubSl_Doc='" + this.LinkSubSl_Doc.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -424,7 +425,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_SysBonusPrice = value;
                 if (z_bool.m_SysBonusPrice)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "SysBonusPrice='" + this.SysBonusPrice.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "SysBonusPrice='" + this.SysBonusPrice.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -514,7 +515,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_Num = value;
                 if (z_bool.m_Num)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "Num='" + this.Num.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "Num='" + this.Num.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
@@ -550,7 +551,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 m_IdDoc = value;
                 if (z_bool.m_IdDoc)
                 {
-                    _zWhereClause = _zWhereClause + z_sep + "IdDoc='" + this.IdDoc.ToString() + "'";
+                    _zWhereClause = _zWhereClause + z_sep + "IdDoc='" + this.IdDoc.ToString(CultureInfo.InvariantCulture) + "'";
                     z_sep = " AND ";
                 }
             }
