@@ -1,5 +1,6 @@
 using System;
 using System.Data.SQLite;
+using System.Globalization;
 
 namespace ClientChat.Models.WELVALIX.DAL
 {
@@ -963,7 +964,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_slNoExactPrice)
 			{
-				z_Sql += z_Separator + "'" + m_slNoExactPrice.ToString() + "'" ;
+				z_Sql += z_Separator + "'" + m_slNoExactPrice.ToString(CultureInfo.InvariantCulture) + "'" ;
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserDate_Create)
@@ -983,12 +984,12 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_ID)
 			{
-				z_Sql += z_Separator + "'" + m_ID.ToString() + "'" ;
+				z_Sql += z_Separator + "'" + m_ID.ToString(CultureInfo.InvariantCulture) + "'" ;
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_PriceIO)
 			{
-				z_Sql += z_Separator + "'" + m_PriceIO.ToString() + "'" ;
+				z_Sql += z_Separator + "'" + m_PriceIO.ToString(CultureInfo.InvariantCulture) + "'" ;
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserTime_Closed)
@@ -1143,7 +1144,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_SlPrice)
 			{
-				z_Sql += z_Separator + "'" + m_SlPrice.ToString() + "'" ;
+				z_Sql += z_Separator + "'" + m_SlPrice.ToString(CultureInfo.InvariantCulture) + "'" ;
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserTime)
@@ -1201,7 +1202,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_slNoExactPrice)
 			{
-				z_Sql += z_Separator + @"slNoExactPrice='" + m_slNoExactPrice.ToString() + @"'";
+				z_Sql += z_Separator + @"slNoExactPrice='" + m_slNoExactPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserDate_Create)
@@ -1221,12 +1222,12 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_ID)
 			{
-				z_Sql += z_Separator + @"ID='" + m_ID.ToString() + @"'";
+				z_Sql += z_Separator + @"ID='" + m_ID.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_PriceIO)
 			{
-				z_Sql += z_Separator + @"PriceIO='" + m_PriceIO.ToString() + @"'";
+				z_Sql += z_Separator + @"PriceIO='" + m_PriceIO.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserTime_Closed)
@@ -1381,7 +1382,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_SlPrice)
 			{
-				z_Sql += z_Separator + @"SlPrice='" + m_SlPrice.ToString() + @"'";
+				z_Sql += z_Separator + @"SlPrice='" + m_SlPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" , ";
 			}
 			if(z_bool.m_UserTime)
@@ -1428,7 +1429,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_slNoExactPrice)
 			{
-				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserDate_Create)
@@ -1448,12 +1449,12 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_ID)
 			{
-				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString() + @"'";
+				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_PriceIO)
 			{
-				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString() + @"'";
+				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime_Closed)
@@ -1608,7 +1609,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_SlPrice)
 			{
-				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime)
@@ -1669,7 +1670,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_slNoExactPrice)
 			{
-				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserDate_Create)
@@ -1689,12 +1690,12 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_ID)
 			{
-				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString() + @"'";
+				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_PriceIO)
 			{
-				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString() + @"'";
+				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime_Closed)
@@ -1849,7 +1850,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_SlPrice)
 			{
-				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime)
@@ -1910,7 +1911,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_slNoExactPrice)
 			{
-				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"slNoExactPrice='" + z_WhereClause.slNoExactPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserDate_Create)
@@ -1930,12 +1931,12 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_ID)
 			{
-				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString() + @"'";
+				 z_Sql += z_Separator + @"ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_PriceIO)
 			{
-				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString() + @"'";
+				 z_Sql += z_Separator + @"PriceIO='" + z_WhereClause.PriceIO.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime_Closed)
@@ -2090,7 +2091,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if (z_WhereClause.z_bool.m_SlPrice)
 			{
-				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString() + @"'";
+				 z_Sql += z_Separator + @"SlPrice='" + z_WhereClause.SlPrice.ToString(CultureInfo.InvariantCulture) + @"'";
 				z_Separator = @" AND ";
 			}
 			if (z_WhereClause.z_bool.m_UserTime)
