@@ -1,4 +1,5 @@
 using System.Data.Common;
+using System.Globalization;
 using System.Data.SqlClient;
 namespace ClientChat.Models.WELVALIX.DAL
 {
@@ -68,8 +69,8 @@ namespace ClientChat.Models.WELVALIX.DAL
           sqlInsertClause +=  ") VALUES (";
           sep="";
           if(z_bool.m_IdParameter ) {sqlInsertClause += sep + "'" + m_IdParameter.ToString() + "'"; sep = " , "; }
-          if(z_bool.m_Num ) {sqlInsertClause += sep + "'" + m_Num.ToString() + "'"; sep = " , "; }
-          if(z_bool.m_PParam ) {sqlInsertClause += sep + "'" + m_PParam.ToString() + "'"; sep = " , "; }
+          if(z_bool.m_Num ) {sqlInsertClause += sep + "'" + m_Num.ToString(CultureInfo.InvariantCulture) + "'"; sep = " , "; }
+          if(z_bool.m_PParam ) {sqlInsertClause += sep + "'" + m_PParam.ToString(CultureInfo.InvariantCulture) + "'"; sep = " , "; }
           if(z_bool.m_Iddoc ) {sqlInsertClause += sep + "'" + m_Iddoc.ToString() + "'"; sep = " , "; }
           sqlInsertClause +=  ")";
             return sqlInsertClause;
@@ -79,13 +80,13 @@ namespace ClientChat.Models.WELVALIX.DAL
           string sep="";
           string sqlUpdateClause = "UPDATE Sl_DocParameters SET ";
           if(z_bool.m_IdParameter ) {sqlUpdateClause += sep + "IdParameter='" + m_IdParameter.ToString() + "'"; sep = " , "; }
-          if(z_bool.m_Num ) {sqlUpdateClause += sep + "Num='" + m_Num.ToString() + "'"; sep = " , "; }
-          if(z_bool.m_PParam ) {sqlUpdateClause += sep + "PParam='" + m_PParam.ToString() + "'"; sep = " , "; }
+          if(z_bool.m_Num ) {sqlUpdateClause += sep + "Num='" + m_Num.ToString(CultureInfo.InvariantCulture) + "'"; sep = " , "; }
+          if(z_bool.m_PParam ) {sqlUpdateClause += sep + "PParam='" + m_PParam.ToString(CultureInfo.InvariantCulture) + "'"; sep = " , "; }
           if(z_bool.m_Iddoc ) {sqlUpdateClause += sep + "Iddoc='" + m_Iddoc.ToString() + "'"; sep = " , "; }
           sep = " WHERE ";
           if(z_WhereClause.z_bool.m_IdParameter ) {sqlUpdateClause += sep + "IdParameter='" + z_WhereClause.IdParameter.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_Num ) {sqlUpdateClause += sep + "Num='" + z_WhereClause.Num.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_PParam ) {sqlUpdateClause += sep + "PParam='" + z_WhereClause.PParam.ToString() + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_Num ) {sqlUpdateClause += sep + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_PParam ) {sqlUpdateClause += sep + "PParam='" + z_WhereClause.PParam.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.m_Iddoc ) {sqlUpdateClause += sep + "Iddoc='" + z_WhereClause.Iddoc.ToString() + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.MyWhere ) {sqlUpdateClause += sep + z_WhereClause.MyWhere;  sep = " AND ";}
           return sqlUpdateClause;
@@ -96,8 +97,8 @@ namespace ClientChat.Models.WELVALIX.DAL
           string sep=" WHERE ";
           string sqlDeleteClause = "DELETE FROM Sl_DocParameters";
           if(z_WhereClause.z_bool.m_IdParameter ) {sqlDeleteClause += sep + "IdParameter='" + z_WhereClause.IdParameter.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_Num ) {sqlDeleteClause += sep + "Num='" + z_WhereClause.Num.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_PParam ) {sqlDeleteClause += sep + "PParam='" + z_WhereClause.PParam.ToString() + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_Num ) {sqlDeleteClause += sep + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_PParam ) {sqlDeleteClause += sep + "PParam='" + z_WhereClause.PParam.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.m_Iddoc ) {sqlDeleteClause += sep + "Iddoc='" + z_WhereClause.Iddoc.ToString() + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.MyWhere ) { sqlDeleteClause += sep + z_WhereClause.MyWhere;  sep = " AND ";}
           return sqlDeleteClause;
@@ -107,8 +108,8 @@ namespace ClientChat.Models.WELVALIX.DAL
           string sep=" WHERE ";
           string sqlSelectClause = "SELECT * FROM Sl_DocParameters";
           if(z_WhereClause.z_bool.m_IdParameter ) {sqlSelectClause += sep + "IdParameter='" + z_WhereClause.IdParameter.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_Num ) {sqlSelectClause += sep + "Num='" + z_WhereClause.Num.ToString() + "'"; sep = " AND "; }
-          if(z_WhereClause.z_bool.m_PParam ) {sqlSelectClause += sep + "PParam='" + z_WhereClause.PParam.ToString() + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_Num ) {sqlSelectClause += sep + "Num='" + z_WhereClause.Num.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
+          if(z_WhereClause.z_bool.m_PParam ) {sqlSelectClause += sep + "PParam='" + z_WhereClause.PParam.ToString(CultureInfo.InvariantCulture) + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.m_Iddoc ) {sqlSelectClause += sep + "Iddoc='" + z_WhereClause.Iddoc.ToString() + "'"; sep = " AND "; }
           if(z_WhereClause.z_bool.MyWhere ) { sqlSelectClause += sep + z_WhereClause.MyWhere;  sep = " AND ";}
           return sqlSelectClause;
@@ -152,14 +153,14 @@ namespace ClientChat.Models.WELVALIX.DAL
         {
              get { return m_Num; }
              set { z_bool.m_Num= true; m_Num = value;
-                   if(z_bool.m_Num) { _zWhereClause += z_sep + "Num='" + Num.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_Num) { _zWhereClause += z_sep + "Num='" + Num.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public double PParam
         {
              get { return m_PParam; }
              set { z_bool.m_PParam= true; m_PParam = value;
-                   if(z_bool.m_PParam) { _zWhereClause += z_sep + "PParam='" + PParam.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_PParam) { _zWhereClause += z_sep + "PParam='" + PParam.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public int Iddoc
