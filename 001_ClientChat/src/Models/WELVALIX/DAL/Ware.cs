@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 namespace ClientChat.Models.WELVALIX.DAL
 {
 	public class Ware
@@ -611,7 +612,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			SetClause = "";
 			if(z_bool.m_MultCPWare) 
 			{
-				insertString += SetClause + "'" + m_MultCPWare.ToString() + "'";
+				insertString += SetClause + "'" + m_MultCPWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_IdAccCode2) 
@@ -636,7 +637,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_ID) 
 			{
-				insertString += SetClause + "'" + m_ID.ToString() + "'";
+				insertString += SetClause + "'" + m_ID.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_Code) 
@@ -686,7 +687,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_OrderPoint) 
 			{
-				insertString += SetClause + "'" + m_OrderPoint.ToString() + "'";
+				insertString += SetClause + "'" + m_OrderPoint.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_IDCPWare) 
@@ -706,7 +707,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_BulkCapa) 
 			{
-				insertString += SetClause + "'" + m_BulkCapa.ToString() + "'";
+				insertString += SetClause + "'" + m_BulkCapa.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_GSICode) 
@@ -721,7 +722,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_HiWare) 
 			{
-				insertString += SetClause + "'" + m_HiWare.ToString() + "'";
+				insertString += SetClause + "'" + m_HiWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_K_PhysicalLoc) 
@@ -756,7 +757,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_Weight) 
 			{
-				insertString += SetClause + "'" + m_Weight.ToString() + "'";
+				insertString += SetClause + "'" + m_Weight.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_BarCode) 
@@ -786,7 +787,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_LowWare) 
 			{
-				insertString += SetClause + "'" + m_LowWare.ToString() + "'";
+				insertString += SetClause + "'" + m_LowWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_Sl_IdAccCodeRtrn4) 
@@ -796,7 +797,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_DefaultPriceRcv) 
 			{
-				insertString += SetClause + "'" + m_DefaultPriceRcv.ToString() + "'";
+				insertString += SetClause + "'" + m_DefaultPriceRcv.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 			}
 			if(z_bool.m_Sl_IdAccCode4) 
@@ -841,7 +842,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			string updateString = "UPDATE Ware SET ";
 			if(z_bool.m_MultCPWare) 
 			{
-				updateString += SetClause + "MultCPWare='" + m_MultCPWare.ToString() + "'";
+				updateString += SetClause + "MultCPWare='" + m_MultCPWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -871,7 +872,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_ID) 
 			{
-				updateString += SetClause + "ID='" + m_ID.ToString() + "'";
+				updateString += SetClause + "ID='" + m_ID.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -931,7 +932,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_OrderPoint) 
 			{
-				updateString += SetClause + "OrderPoint='" + m_OrderPoint.ToString() + "'";
+				updateString += SetClause + "OrderPoint='" + m_OrderPoint.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -955,7 +956,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_BulkCapa) 
 			{
-				updateString += SetClause + "BulkCapa='" + m_BulkCapa.ToString() + "'";
+				updateString += SetClause + "BulkCapa='" + m_BulkCapa.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -973,7 +974,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_HiWare) 
 			{
-				updateString += SetClause + "HiWare='" + m_HiWare.ToString() + "'";
+				updateString += SetClause + "HiWare='" + m_HiWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -1015,7 +1016,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_Weight) 
 			{
-				updateString += SetClause + "Weight='" + m_Weight.ToString() + "'";
+				updateString += SetClause + "Weight='" + m_Weight.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -1051,7 +1052,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_LowWare) 
 			{
-				updateString += SetClause + "LowWare='" + m_LowWare.ToString() + "'";
+				updateString += SetClause + "LowWare='" + m_LowWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -1063,7 +1064,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_bool.m_DefaultPriceRcv) 
 			{
-				updateString += SetClause + "DefaultPriceRcv='" + m_DefaultPriceRcv.ToString() + "'";
+				updateString += SetClause + "DefaultPriceRcv='" + m_DefaultPriceRcv.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " , ";
 
 			}
@@ -1107,7 +1108,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			SetClause = " WHERE ";
 			if(z_WhereClause.z_bool.m_MultCPWare)
 			{
-				updateString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString() + "'";
+				updateString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IdAccCode2)
@@ -1132,7 +1133,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_ID)
 			{
-				updateString += SetClause + "ID='" + z_WhereClause.ID.ToString() + "'";
+				updateString += SetClause + "ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Code)
@@ -1182,7 +1183,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_OrderPoint)
 			{
-				updateString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString() + "'";
+				updateString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IDCPWare)
@@ -1202,7 +1203,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_BulkCapa)
 			{
-				updateString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString() + "'";
+				updateString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_GSICode)
@@ -1217,7 +1218,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_HiWare)
 			{
-				updateString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString() + "'";
+				updateString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_K_PhysicalLoc)
@@ -1252,7 +1253,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_Weight)
 			{
-				updateString += SetClause + "Weight='" + z_WhereClause.Weight.ToString() + "'";
+				updateString += SetClause + "Weight='" + z_WhereClause.Weight.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_BarCode)
@@ -1282,7 +1283,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_LowWare)
 			{
-				updateString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString() + "'";
+				updateString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCodeRtrn4)
@@ -1292,7 +1293,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_DefaultPriceRcv)
 			{
-				updateString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString() + "'";
+				updateString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCode4)
@@ -1341,7 +1342,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 
 			if(z_WhereClause.z_bool.m_MultCPWare)
 			{
-				deleteString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString() + "'";
+				deleteString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IdAccCode2)
@@ -1366,7 +1367,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_ID)
 			{
-				deleteString += SetClause + "ID='" + z_WhereClause.ID.ToString() + "'";
+				deleteString += SetClause + "ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Code)
@@ -1416,7 +1417,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_OrderPoint)
 			{
-				deleteString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString() + "'";
+				deleteString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IDCPWare)
@@ -1436,7 +1437,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_BulkCapa)
 			{
-				deleteString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString() + "'";
+				deleteString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_GSICode)
@@ -1451,7 +1452,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_HiWare)
 			{
-				deleteString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString() + "'";
+				deleteString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_K_PhysicalLoc)
@@ -1486,7 +1487,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_Weight)
 			{
-				deleteString += SetClause + "Weight='" + z_WhereClause.Weight.ToString() + "'";
+				deleteString += SetClause + "Weight='" + z_WhereClause.Weight.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_BarCode)
@@ -1516,7 +1517,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_LowWare)
 			{
-				deleteString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString() + "'";
+				deleteString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCodeRtrn4)
@@ -1526,7 +1527,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_DefaultPriceRcv)
 			{
-				deleteString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString() + "'";
+				deleteString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCode4)
@@ -1575,7 +1576,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 
 			if(z_WhereClause.z_bool.m_MultCPWare)
 			{
-				selectString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString() + "'";
+				selectString += SetClause + "MultCPWare='" + z_WhereClause.MultCPWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IdAccCode2)
@@ -1600,7 +1601,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_ID)
 			{
-				selectString += SetClause + "ID='" + z_WhereClause.ID.ToString() + "'";
+				selectString += SetClause + "ID='" + z_WhereClause.ID.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Code)
@@ -1650,7 +1651,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_OrderPoint)
 			{
-				selectString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString() + "'";
+				selectString += SetClause + "OrderPoint='" + z_WhereClause.OrderPoint.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_IDCPWare)
@@ -1670,7 +1671,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_BulkCapa)
 			{
-				selectString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString() + "'";
+				selectString += SetClause + "BulkCapa='" + z_WhereClause.BulkCapa.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_GSICode)
@@ -1685,7 +1686,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_HiWare)
 			{
-				selectString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString() + "'";
+				selectString += SetClause + "HiWare='" + z_WhereClause.HiWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_K_PhysicalLoc)
@@ -1720,7 +1721,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_Weight)
 			{
-				selectString += SetClause + "Weight='" + z_WhereClause.Weight.ToString() + "'";
+				selectString += SetClause + "Weight='" + z_WhereClause.Weight.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_BarCode)
@@ -1750,7 +1751,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_LowWare)
 			{
-				selectString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString() + "'";
+				selectString += SetClause + "LowWare='" + z_WhereClause.LowWare.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCodeRtrn4)
@@ -1760,7 +1761,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			}
 			if(z_WhereClause.z_bool.m_DefaultPriceRcv)
 			{
-				selectString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString() + "'";
+				selectString += SetClause + "DefaultPriceRcv='" + z_WhereClause.DefaultPriceRcv.ToString(CultureInfo.InvariantCulture) + "'";
 				SetClause = " AND ";
 			}
 			if(z_WhereClause.z_bool.m_Sl_IdAccCode4)
