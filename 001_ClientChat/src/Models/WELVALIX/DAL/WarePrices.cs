@@ -101,7 +101,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_bool.m_Price)
             {
-                z_SQL += z_sep + "'" + m_Price.ToString() + "'";
+                z_SQL += z_sep + "'" + m_Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'";
                 z_sep = " , ";
             }
             if(z_bool.m_Ware)
@@ -139,7 +139,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_bool.m_Price)
             {
-                z_SQL += z_sep + "Price='" + m_Price.ToString() + "'";
+                z_SQL += z_sep + "Price='" + m_Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'";
                 z_sep = " , ";
             }
             if(z_bool.m_Ware)
@@ -170,7 +170,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_WhereClause.z_bool.m_Price)
             {
-                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString()  + "'";
+                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture)  + "'";
                 z_sep = " AND ";
             }
             if(z_WhereClause.z_bool.m_Ware)
@@ -211,7 +211,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_WhereClause.z_bool.m_Price)
             {
-                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString()  + "'";
+                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture)  + "'";
                 z_sep = " AND ";
             }
             if(z_WhereClause.z_bool.m_Ware)
@@ -252,7 +252,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_WhereClause.z_bool.m_Price)
             {
-                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString()  + "'";
+                z_SQL += z_sep + "Price='" + z_WhereClause.Price.ToString(System.Globalization.CultureInfo.InvariantCulture)  + "'";
                 z_sep = " AND ";
             }
             if(z_WhereClause.z_bool.m_Ware)
@@ -333,7 +333,7 @@ namespace ClientChat.Models.WELVALIX.DAL
                 set { z_bool.m_Price = true ; m_Price = value ;
                     if (z_bool.m_Price)
                     {
-                        _zWhereClause = _zWhereClause + z_sep + "Price=" + "'" + this.Price.ToString() + "'"; z_sep = " AND ";
+                        _zWhereClause = _zWhereClause + z_sep + "Price=" + "'" + this.Price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND ";
                     }
                 }
             }
