@@ -118,7 +118,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double MultCPWare
         {
             get { return m_MultCPWare; }
-            set { z_bool.m_MultCPWare = true; m_MultCPWare = value; if (z_bool.m_MultCPWare) { _zWhereClause = _zWhereClause + z_sep + "MultCPWare='" + MultCPWare.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_MultCPWare = true; m_MultCPWare = value; if (z_bool.m_MultCPWare) { _zWhereClause = _zWhereClause + z_sep + "MultCPWare='" + MultCPWare.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -153,7 +153,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double ID
         {
             get { return m_ID; }
-            set { z_bool.m_ID = true; m_ID = value; if (z_bool.m_ID) { _zWhereClause = _zWhereClause + z_sep + "ID='" + ID.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_ID = true; m_ID = value; if (z_bool.m_ID) { _zWhereClause = _zWhereClause + z_sep + "ID='" + ID.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -223,7 +223,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double OrderPoint
         {
             get { return m_OrderPoint; }
-            set { z_bool.m_OrderPoint = true; m_OrderPoint = value; if (z_bool.m_OrderPoint) { _zWhereClause = _zWhereClause + z_sep + "OrderPoint='" + OrderPoint.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_OrderPoint = true; m_OrderPoint = value; if (z_bool.m_OrderPoint) { _zWhereClause = _zWhereClause + z_sep + "OrderPoint='" + OrderPoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -251,7 +251,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double BulkCapa
         {
             get { return m_BulkCapa; }
-            set { z_bool.m_BulkCapa = true; m_BulkCapa = value; if (z_bool.m_BulkCapa) { _zWhereClause = _zWhereClause + z_sep + "BulkCapa='" + BulkCapa.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_BulkCapa = true; m_BulkCapa = value; if (z_bool.m_BulkCapa) { _zWhereClause = _zWhereClause + z_sep + "BulkCapa='" + BulkCapa.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -272,7 +272,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double HiWare
         {
             get { return m_HiWare; }
-            set { z_bool.m_HiWare = true; m_HiWare = value; if (z_bool.m_HiWare) { _zWhereClause = _zWhereClause + z_sep + "HiWare='" + HiWare.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_HiWare = true; m_HiWare = value; if (z_bool.m_HiWare) { _zWhereClause = _zWhereClause + z_sep + "HiWare='" + HiWare.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -321,7 +321,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double Weight
         {
             get { return m_Weight; }
-            set { z_bool.m_Weight = true; m_Weight = value; if (z_bool.m_Weight) { _zWhereClause = _zWhereClause + z_sep + "Weight='" + Weight.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_Weight = true; m_Weight = value; if (z_bool.m_Weight) { _zWhereClause = _zWhereClause + z_sep + "Weight='" + Weight.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -363,7 +363,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double LowWare
         {
             get { return m_LowWare; }
-            set { z_bool.m_LowWare = true; m_LowWare = value; if (z_bool.m_LowWare) { _zWhereClause = _zWhereClause + z_sep + "LowWare='" + LowWare.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_LowWare = true; m_LowWare = value; if (z_bool.m_LowWare) { _zWhereClause = _zWhereClause + z_sep + "LowWare='" + LowWare.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
@@ -377,7 +377,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         public double DefaultPriceRcv
         {
             get { return m_DefaultPriceRcv; }
-            set { z_bool.m_DefaultPriceRcv = true; m_DefaultPriceRcv = value; if (z_bool.m_DefaultPriceRcv) { _zWhereClause = _zWhereClause + z_sep + "DefaultPriceRcv='" + DefaultPriceRcv.ToString() + "'"; z_sep = " AND "; } }
+            set { z_bool.m_DefaultPriceRcv = true; m_DefaultPriceRcv = value; if (z_bool.m_DefaultPriceRcv) { _zWhereClause = _zWhereClause + z_sep + "DefaultPriceRcv='" + DefaultPriceRcv.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
         
         
