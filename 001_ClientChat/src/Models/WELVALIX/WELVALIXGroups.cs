@@ -57,6 +57,7 @@ namespace ClientChat.Models.WELVALIX
                         }
 
                         wc.CName = locs[j];
+                        wc.IsService = Convert.ToBoolean(dtLocations.Rows[i]["IsService"]);
 
                         if (j == 0)
                             wc.Parent = 0;
