@@ -86,9 +86,8 @@ namespace ClientChat.Prireren
                 n.Tag = kolCode.ToString();
                 n.Checked = true;
                 tn.Nodes.Add(n);
-                // A group starts ticked when any saved entry contains its code anywhere in its
-                // text.
-                if (Limits.FirstOrDefault(x => x.Contains(n.Name)) == null)
+                // A group starts ticked when a saved entry equals its "ledger,group" pair.
+                if (!Limits.Contains(kolCode + "," + n.Name))
                 {
                     n.Checked = false;
                 }
