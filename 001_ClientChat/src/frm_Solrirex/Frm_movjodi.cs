@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ClientChat.frm_Solrirex
@@ -58,7 +59,7 @@ namespace ClientChat.frm_Solrirex
                 {
                     string[] list = jarray[item].ToString().Split(',');
                     Int64 Code = Convert.ToInt64(list[0]);
-                    double Mojodi = Convert.ToDouble(list[1]);
+                    double Mojodi = Convert.ToDouble(list[1], CultureInfo.InvariantCulture);
 
 
 
