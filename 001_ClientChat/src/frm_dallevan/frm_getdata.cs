@@ -25,12 +25,12 @@ namespace ClientChat.frm_dallevan
         {
             lbl_goods.Text = "لطفا کمی صبر کنید";
 
-            // Local tables are emptied before the download, so a failed request leaves them empty
-            // while the stored date keeps its old value. GoodsGroup.Clear runs only if Goods.Clear
+            // Local tables are emptied only after a successful download, so a failed request keeps
+            // the existing data. GoodsGroup.Clear runs only if Goods.Clear
             // returns true.
-            if (Goods.Clear() && GoodsGroup.Clear())
+            var r = await GetData(251, ValueSettings.ReadString("LimitsK"));
+            if (r.status != 0 || (Goods.Clear() && GoodsGroup.Clear()))
             {
-                var r = await GetData(251, ValueSettings.ReadString("LimitsK"));
                 if (r.status == 0)
                 {
                     JObject json_allData = Newtonsoft.Json.Linq.JObject.Parse(r.message.ToString());
@@ -131,9 +131,9 @@ namespace ClientChat.frm_dallevan
 
             // Clear gets the decompressed limits, while GetData sends the stored compressed string
             // unchanged.
-            if (Hesab.Clear(BineryOperations.Compress.decompress(ValueSettings.ReadString("LimitsH"))))
+            var r = await GetData(252, ValueSettings.ReadString("LimitsH"));
+            if (r.status != 0 || Hesab.Clear(BineryOperations.Compress.decompress(ValueSettings.ReadString("LimitsH"))))
             {
-                var r = await GetData(252, ValueSettings.ReadString("LimitsH"));
 
                 if (r.status == 0)
                 {
@@ -155,9 +155,9 @@ namespace ClientChat.frm_dallevan
         {
             lbl_telephone.Text = "لطفا کمی صبر کنید";
 
-            if (Telephone.Clear())
+            var r = await GetData(254, ValueSettings.ReadString("LimitsH"));
+            if (r.status != 0 || Telephone.Clear())
             {
-                var r = await GetData(254, ValueSettings.ReadString("LimitsH"));
 
                 if (r.status == 0)
                 {
