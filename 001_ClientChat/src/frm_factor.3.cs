@@ -344,6 +344,7 @@ namespace ClientChat
                     doc.Bes = 0;
                     doc.Factor_Num = 0;
                     doc.Remain = 0;
+                    doc.ChkNum = 0;
                     doc.IsRecPayChk = 0;
                     Query += Solrirex.Document.InsertDocumentQuery(doc) + "\n";
 
