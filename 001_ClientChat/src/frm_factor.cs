@@ -297,10 +297,10 @@ namespace ClientChat
                         if (test["Message"] == null)
                         {
                             // A payload with no "Message" key is treated as the whole invoice,
-                            // compressed a second time, so it goes through a second decompress. A
+                            // already decompressed above, so it is used as it is. A
                             // payload with the key carries a Serial and a Description next to the
                             // compressed invoice.
-                            message = JObject.Parse(Compress.decompress(des_s));
+                            message = test;
                         }
                         else
                         {
