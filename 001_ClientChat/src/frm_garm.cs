@@ -201,7 +201,11 @@ namespace ClientChat
         {
             if (dataGridView1.RowCount > 0)
             {
-                UpdateData(Compress.compress(JsonFromGridview()));
+                string json = JsonFromGridview();
+                if (json != "")
+                {
+                    UpdateData(Compress.compress(json));
+                }
             }
             else
             {
@@ -607,8 +611,14 @@ namespace ClientChat
             if (radio_ownstrh.Checked)
             {
                 Goods GetAllGood = new Goods();
-                // The store code must be numeric, and this async void handler has no catch.
-                System.Data.DataTable goods = await GetAllGood.GetAsyncMovjodi(Convert.ToInt32(txt_anbarcode.Text));
+                // A store code that is not a number shows no goods.
+                int anbarCode;
+                if (!int.TryParse(txt_anbarcode.Text, out anbarCode))
+                {
+                    ClearGoodDataGrid();
+                    return;
+                }
+                System.Data.DataTable goods = await GetAllGood.GetAsyncMovjodi(anbarCode);
                 dataGridView1.DataSource = goods;
                 lbl_sharjcaption.Text = "نمایش موجودی از انبار کاربر";
                 RefreshDataGridGoods();
