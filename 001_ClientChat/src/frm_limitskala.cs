@@ -403,6 +403,9 @@ namespace ClientChat
                     {
                         LimitsK = JArray.Parse(J["Value"].ToString());
                         FillDataGroup();
+                        for (int i = 0; i < dataGridGroup.RowCount; i++)
+                            dataGridGroup.Rows[i].Cells["SelGroup"].Value = false;
+                        listexception.Clear();
                         CheckGroup();
                         CheckGood(dataGridGroup.Rows[0].Cells["Code"].Value.ToString());
                         return;
