@@ -22,7 +22,7 @@ namespace ClientChat.frm_localorder
         }
         private void dataGridPrinters_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridPrinters.Rows.Count > 0)
+            if (dataGridPrinters.Rows.Count > 0 && e.RowIndex >= 0)
                 if (dataGridPrinters.CurrentRow != null)
                     if (dataGridPrinters.CurrentRow.Index + 1 <= dataGridPrinters.Rows.Count)
                     {
