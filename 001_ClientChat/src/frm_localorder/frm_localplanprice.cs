@@ -86,7 +86,15 @@ namespace ClientChat.frm_localorder
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            this.WritePlans();
+            try
+            {
+                this.WritePlans();
+            }
+            catch (FormatException exception)
+            {
+                MessageBox.Show("مقدار نامعتبر است");
+                Globals.WriteException(exception.Message, "ثبت پلن های قیمتی");
+            }
         }
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
