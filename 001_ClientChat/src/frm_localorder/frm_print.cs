@@ -82,6 +82,7 @@ namespace ClientChat.frm_localorder
             }
             else
             {
+                check_printgroup.Checked = false;
                 check_printgroup.Text = "چاپ گروههای کالا بر اساس پرینتر ";
             }
 
@@ -102,6 +103,7 @@ namespace ClientChat.frm_localorder
             }
             else
             {
+                check_printgarcon.Checked = false;
                 check_printgarcon.Text = "چاپ بر روی پرینتر های کاربران  گارسون بعد از ثبت سفارش ";
             }
 
@@ -200,7 +202,8 @@ namespace ClientChat.frm_localorder
                         Report = R.Name,
                         PrinterHardName = P.Printer,
                         ReportFileName = R.FileName,
-                        ReportCategory = R.Category
+                        ReportCategory = R.Category,
+                        Pair = pr
                     };
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = t.ToList();
@@ -269,9 +272,15 @@ namespace ClientChat.frm_localorder
 
         List<PrintReport> list;
         /// <summary>
-        /// The clicked row index is used as the index into list. This holds only while every stored
-        /// pair still finds its printer and report in the join, because the join keeps list order.
+        /// The clicked row is mapped to its stored pair through the bound item, so pairs hidden
+        /// by the join do not shift which pair is changed.
         /// </summary>
+        private PrintReport RowPair(int rowIndex)
+        {
+            object item = dataGridView1.Rows[rowIndex].DataBoundItem;
+            return (PrintReport)item.GetType().GetProperty("Pair").GetValue(item, null);
+        }
+
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Any exception from toggling, designing or deleting is swallowed, so a failed action
@@ -284,11 +293,11 @@ namespace ClientChat.frm_localorder
                     {
                         if (Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["Status"].Value) == 1)
                         {
-                            list[e.RowIndex].Status = 0;
+                            RowPair(e.RowIndex).Status = 0;
                         }
                         else
                         {
-                            list[e.RowIndex].Status = 1;
+                            RowPair(e.RowIndex).Status = 1;
                         }
                         WriteList();
                         RefreshList();
@@ -299,7 +308,7 @@ namespace ClientChat.frm_localorder
                     }
                     else if (dataGridView1.Columns[e.ColumnIndex].Name == "Delete")
                     {
-                        list.RemoveAt(e.RowIndex);
+                        list.Remove(RowPair(e.RowIndex));
                         WriteList();
                         RefreshList();
                     }
