@@ -104,7 +104,10 @@ namespace ClientChat.frm_localorder
             txt_id.Text = "";
             txt_fullname.Clear();
             txt_username.Clear();
-            txt_username.Clear();
+            txt_sancode.Text = "";
+            txt_sanname.Text = "پیش فرض";
+            txt_bankcode.Text = "";
+            txt_bankname.Text = "پیش فرض";
             txt_printer.Clear();
             // Printer id 0 with the not-set text is the empty state. btn_printerclear writes the
             // same pair.
@@ -381,6 +384,8 @@ namespace ClientChat.frm_localorder
 
         private void dataGridview1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             if (dataGridview1.Columns[e.ColumnIndex].Name == "btn_changepass")
             {
 
