@@ -281,7 +281,7 @@ namespace ClientChat
                     {
                         ExitMode = true;
                         this.Close();
-
+                        return false;
                     }
 
 
