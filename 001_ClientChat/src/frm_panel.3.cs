@@ -869,6 +869,11 @@ namespace ClientChat
                     var newfrm = new frm_factor(dr);
                     newfrm.ShowDialog();
                 }
+                else if (Globals.GetSoftwareUSE() == "WELVALIX")
+                {
+                    var welvalixFactor = new ClientChat.frmasa_factor(dr);
+                    welvalixFactor.ShowDialog();
+                }
                 else if (Globals.GetSoftwareUSE() == "Prireren")
                 {
                     var prirerenFactor = new frmsokan_factor(dr);
