@@ -158,6 +158,8 @@ namespace ClientChat
 			}
 			catch (Exception)
 			{
+				MessageBox.Show("عملیات ناموفق");
+				base.Close();
 			}
 		}
 
@@ -936,7 +938,6 @@ namespace ClientChat
 				frm_Search.ShowDialog();
 				if (frm_Search.DialogResult == DialogResult.OK)
 				{
-					this.Request.SanCode = frm_Search.Codee;
 					this.visitorhcode = frm_Search.Codee;
 					this.lbl_karpardaz.Text = ClientChat.Model.Solrirex.Hesab.GetHesabNameByHcode(this.visitorhcode);
 				}

@@ -215,7 +215,7 @@ namespace ClientChat.Tests
         [Fact]
         public void ReceiptWithAnUnknownCashBoxIsRefused()
         {
-            string receipt = "{\"Type\":102,\"HCode\":\"201-13-3\",\"SanCode\":\"999-11-1\",\"Sandogh\":500000,\"Checks\":\"N\"}";
+            string receipt = "{\"Type\":102,\"HCode\":\"201-13-3\",\"SanCode\":\"999-11-1\",\"Date\":\"1404/2/15\",\"Sandogh\":500000,\"Checks\":\"N\"}";
             using (var form = new frm_pay(new ClientVisitors { ID = 11, HCode = "103-11-1" }))
             {
                 form.messageRequest = new MessageRequest { ID = 202, Reciver = 7, Code = 102, Status = 'B', Request = Compress.compress(receipt) };
