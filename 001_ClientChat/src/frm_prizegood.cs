@@ -214,7 +214,7 @@ namespace ClientChat
 
             for (i = 0; i < dataGridPattern.Rows.Count; i++)
             {
-                dataGridPattern.Rows[i].Cells["RowID"].Value = i + 1;
+                dataGridPattern.Rows[i].Cells["ID"].Value = i + 1;
             }
             for (int c = 0; c < dataGridPattern.ColumnCount; c++)
             {
@@ -264,6 +264,10 @@ namespace ClientChat
                     if (RowIndex == -1) RowIndex = 0;
                     dataGridPattern.AllowUserToAddRows = true;
                     DataGridViewRow Row = (DataGridViewRow)dataGridPattern.Rows[RowIndex].Clone();
+                    for (int c = 2; c < Row.Cells.Count; c++)
+                    {
+                        Row.Cells[c].Value = "0";
+                    }
                     Row.Cells[1].Value = Convert.ToDouble(frm.output);
                     dataGridPattern.Rows.Add(Row);
                     RefreshdataGridPrize();
