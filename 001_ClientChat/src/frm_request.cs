@@ -478,8 +478,8 @@ namespace ClientChat
                     ComboboxItem s1 = (ComboboxItem) combo_type.SelectedItem;
 
                     long code = Convert.ToInt64(s1.Value.ToString());
-                    ComboboxItem s = (ComboboxItem) combo_visitors.SelectedItem;
-                    long id = Convert.ToInt64(s.Value.ToString());
+                    ComboboxItem s = combo_visitors.SelectedItem as ComboboxItem;
+                    long id = s == null ? 0 : Convert.ToInt64(s.Value.ToString());
                     _filtered = _orginalList;
                     if (id > 0)
                     {
