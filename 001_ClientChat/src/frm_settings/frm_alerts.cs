@@ -63,6 +63,8 @@ namespace ClientChat.frm_settings
 
         public void FetchFile()
         {
+            bool wasComplete = loadcomplete;
+            loadcomplete = false;
             this.combo_alertsorders.Text = "";
             this.combo_alertsrequest.Text = "";
             // The order list takes only .wav files. The request list below takes every file in the
@@ -76,6 +78,15 @@ namespace ClientChat.frm_settings
             this.combo_alertsrequest.DisplayMember = "Name";
             this.combo_alertsrequest.ValueMember = "Name";
             this.combo_alertsrequest.DataSource = files2;
+
+            if (wasComplete)
+            {
+                if (Models.MDalleVan.ValueSettings.ReadString("AlarmOrder") != "")
+                    combo_alertsorders.Text = Models.MDalleVan.ValueSettings.ReadString("AlarmOrder");
+                if (Models.MDalleVan.ValueSettings.ReadString("AlarmRequest") != "")
+                    combo_alertsrequest.Text = Models.MDalleVan.ValueSettings.ReadString("AlarmRequest");
+            }
+            loadcomplete = wasComplete;
         }
 
         private void btn_folderalerts_Click(object sender, EventArgs e)
@@ -139,9 +150,8 @@ namespace ClientChat.frm_settings
             Addresl.Add(d + "Standar.wav");
             Addresl.Add(d + "SweetAlertSound.wav");
 
-            // Blocks until the downloader closes, then rebinds so new files appear. Because
-            // loadcomplete is already true, the rebinding can raise SelectedIndexChanged and
-            // rewrite a checked alarm's setting.
+            // Blocks until the downloader closes, then rebinds so new files appear. FetchFile
+            // keeps the stored alarm names while it rebinds.
             new frm_downloader(Addresl, BasePath) { AutoClose = true }.ShowDialog();
             FetchFile();
         }
