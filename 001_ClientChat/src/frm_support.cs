@@ -393,8 +393,8 @@ namespace ClientChat
         }
 
         /// <summary>
-        /// Arguments are joined by single spaces without quoting, in this order: URL, the two fixed
-        /// values, then the path to DalleVan.exe. ExitFlag is saved only after Start succeeds, so a
+        /// Arguments are joined by single spaces, in this order: URL, the two fixed values, then
+        /// the quoted path to DalleVan.exe. ExitFlag is saved only after Start succeeds, so a
         /// failed start leaves it unchanged.
         /// </summary>
         public static void RunUpgrader()
@@ -407,7 +407,7 @@ namespace ClientChat
                 st = st + "http://app.updates.example/api/Tools/GetUrlsUpgrader/ ";
                 st = st + "222221" + " ";
                 st = st + "13981030" + " ";
-                st = st + System.Windows.Forms.Application.StartupPath + "\\DalleVan.exe";
+                st = st + "\"" + System.Windows.Forms.Application.StartupPath + "\\DalleVan.exe" + "\"";
                 myprocess.StartInfo.Arguments = st;
                 myprocess.Start();
                 Properties.Settings.Default.ExitFlag = true;
