@@ -646,6 +646,13 @@ namespace ClientChat
 
 
                             }
+                        }
+                        catch (Exception ex)
+                        {
+
+                        }
+                        try
+                        {
                             int sid = Convert.ToInt32(dataGridView1.Rows[dataGridView1.CurrentRow.Index].Cells["SuperViserID"].Value);
                             this.txt_superviser.Text = sid.ToString() ?? "";
                             // FirstOrDefault with ?. gives null when no user has this ID, for
