@@ -186,6 +186,7 @@ namespace ClientChat
                 }
                 catch (Exception exception)
                 {
+                    check_change = 1;
                     lbl_message.Text = "خطایی در حین محاسبات فاکتور رخ داده است،با بخش پشتیبانی ما تماس بگیرید ";
                     InsertFactorAlarm(1);
                 }
@@ -767,13 +768,13 @@ namespace ClientChat
                             InsertFactorAlarm(1);
                             lbl_message.Text = "خطایی در زمان درج فاکتور رخ داده است";
                             report.Add(lbl_message.Text);
-                            // Rollback runs before the server status is reset, so the database is
-                            // consistent even if the status call below fails and only the message
-                            // is shown.
-                            trans.Rollback();
+                            // An uncommitted invoice is rolled back before the server status is
+                            // reset, so the database is consistent even if the status call below
+                            // fails; a committed one is kept and its order stays taken.
+                            if (!saved) trans.Rollback();
                             Globals.WriteException(Factors[FactorIndex].ID.ToString() + "-----اسناد و یا کوری ها ساخته نشد",
                                 "زمان ثبت فاکتور خطا رخ داده است");
-                            var b = await ChangeFactorStatus(Convert.ToInt32(Factors[FactorIndex].ID), 0);
+                            var b = saved ? response : await ChangeFactorStatus(Convert.ToInt32(Factors[FactorIndex].ID), 0);
                             if (b.status!=0)
                             {
                                 MessageBox.Show(
