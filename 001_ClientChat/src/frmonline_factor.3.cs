@@ -636,7 +636,7 @@ namespace ClientChat
         private void dataGridView1_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
             // check if user has right-clicked
-            if (e.Button == System.Windows.Forms.MouseButtons.Right && e.ColumnIndex == 7)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && e.ColumnIndex == 7 && e.RowIndex >= 0)
             {
                 cv.Items.Clear();
                 Goods goods = new Goods();
