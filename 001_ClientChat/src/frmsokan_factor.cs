@@ -270,8 +270,8 @@ namespace ClientChat
                 }
 
                 // The reply is compressed twice. The outer "message" is decompressed first. If
-                // that JSON has no "Message" key, the decompressed text itself is decompressed
-                // again. Otherwise only the inner "Message" is decompressed, and Serial and
+                // that JSON has no "Message" key, that JSON itself is used as the data.
+                // Otherwise only the inner "Message" is decompressed, and Serial and
                 // Description come from the envelope. In that case Serial and Description must
                 // both be present, or the outer catch fires.
                 string message = ClientChat.BineryOperations.Compress.decompress(response["message"].ToString());
@@ -281,7 +281,7 @@ namespace ClientChat
                 {
                     // This branch leaves Serial and Description at the empty values set above, so
                     // txt_description keeps whatever the previous invoice showed.
-                    data = JObject.Parse(ClientChat.BineryOperations.Compress.decompress(message));
+                    data = envelope;
                 }
                 else
                 {
