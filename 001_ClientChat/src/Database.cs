@@ -210,6 +210,7 @@ namespace ClientChat
                 {
                     // It returns 0 on any failure and 1 on success. Errors are neither logged nor
                     // stored in HasError.
+                    con.Close();
                     return 0;
                 }
             });
