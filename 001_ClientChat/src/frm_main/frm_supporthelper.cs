@@ -452,7 +452,7 @@ namespace ClientChat.frm_main
                 System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
                 DataTable dtmax = new DataTable();
                 dtmax.Load(dr);
-                if (dtmax.Rows.Count > 0)
+                if (dtmax.Rows.Count > 0 && dtmax.Rows[0]["NewNum"] != DBNull.Value)
                 {
                     sanad_num = Convert.ToInt32(dtmax.Rows[0]["NewNum"]);
                 }
@@ -593,7 +593,7 @@ namespace ClientChat.frm_main
                 System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
                 DataTable dtmax = new DataTable();
                 dtmax.Load(dr);
-                if (dtmax.Rows.Count > 0)
+                if (dtmax.Rows.Count > 0 && dtmax.Rows[0]["NewNum"] != DBNull.Value)
                 {
                     sanad_num = Convert.ToInt32(dtmax.Rows[0]["NewNum"]);
                 }
@@ -1234,7 +1234,7 @@ namespace ClientChat.frm_main
             System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
             DataTable dtmax = new DataTable();
             dtmax.Load(dr);
-            if (dtmax.Rows.Count > 0)
+            if (dtmax.Rows.Count > 0 && dtmax.Rows[0]["NewNum"] != DBNull.Value)
             {
                 sanad_num = Convert.ToInt32(dtmax.Rows[0]["NewNum"]);
             }
