@@ -1298,7 +1298,7 @@ namespace ClientChat.frm_main
 
         private void dataGridViewRepeatDoc_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            LoadDocs(e.RowIndex);
+            if (e.RowIndex >= 0) LoadDocs(e.RowIndex);
         }
 
         void LoadDocs(int rowindex)
@@ -1315,7 +1315,7 @@ namespace ClientChat.frm_main
 
         private void dataGridViewDocs_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 using (var frm = new frm_dialogs("توجه", "آیا مطمئن به حذف سند می باشد؟", frm_dialogs.TYPE_DIALOG_YESNO))
                 {
