@@ -114,13 +114,13 @@ namespace ClientChat
                     return false;
                 }
 
-                // The same two shapes as frm_factor reads: the invoice compressed twice, or a
+                // The same two shapes as frm_factor reads: the invoice itself, or a
                 // Message beside the order's Serial and Description.
                 string des_s = Compress.decompress(result["message"].ToString());
                 JObject test = JObject.Parse(des_s);
                 JObject message;
                 if (test["Message"] == null)
-                    message = JObject.Parse(Compress.decompress(des_s));
+                    message = test;
                 else
                 {
                     message = JObject.Parse(Compress.decompress(test["Message"].ToString()));

@@ -72,7 +72,7 @@ namespace ClientChat.frm_Solrirex
                 JObject test = JObject.Parse(des_s);
                 JObject message;
                 if (test["Message"] == null)
-                    message = JObject.Parse(Compress.decompress(des_s));
+                    message = test;
                 else
                 {
                     message = JObject.Parse(Compress.decompress(test["Message"].ToString()));

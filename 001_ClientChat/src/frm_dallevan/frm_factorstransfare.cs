@@ -86,7 +86,7 @@ namespace ClientChat.frm_dallevan
                 JObject test = JObject.Parse(des_s);
                 JObject message;
                 if (test["Message"] == null)
-                    message = JObject.Parse(Compress.decompress(des_s));
+                    message = test;
                 else
                 {
                     message = JObject.Parse(Compress.decompress(test["Message"].ToString()));
