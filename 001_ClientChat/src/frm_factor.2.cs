@@ -1162,9 +1162,9 @@ namespace ClientChat
                             InsertFactorAlarm(1);
                             lbl_message.Text = "خطایی در زمان درج فاکتور رخ داده است";
                             report.Add(lbl_message.Text);
-                            transaction.Rollback();
+                            if (Factors[FactorIndex].status != 'A') transaction.Rollback();
                             Globals.WriteException(Factors[FactorIndex].ID.ToString() + "-----اسناد و یا کوری ها ساخته نشد", "زمان ثبت فاکتور خطا رخ داده است");
-                            var re = await ChangeFactorStatus(Convert.ToInt32(Factors[FactorIndex].ID), 'B', "در زمان درج این فاکتور خطایی رخ داده است و تغییر وضعیت به حالت ثبت نشده انجام شد" +
+                            var re = Factors[FactorIndex].status == 'A' ? reStatus : await ChangeFactorStatus(Convert.ToInt32(Factors[FactorIndex].ID), 'B', "در زمان درج این فاکتور خطایی رخ داده است و تغییر وضعیت به حالت ثبت نشده انجام شد" +
                                 "    " + Globals.GetShamsiDateTime(DateTime.Now));
                             if (re.status != 0)
                             {
