@@ -254,6 +254,7 @@ namespace ClientChat
                 }
                 catch (Exception)
                 {
+                    check_change = 1;
                     lbl_message.Text = "خطایی در حین محاسبات فاکتور رخ داده است،با بخش پشتیبانی ما تماس بگیرید ";
                     InsertFactorAlarm(1);
                 }

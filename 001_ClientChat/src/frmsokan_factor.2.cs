@@ -138,6 +138,7 @@ namespace ClientChat
                 }
                 catch (Exception ex)
                 {
+                    check_change = 1;
                     lbl_message.Text = "خطایی در حین محاسبات فاکتور رخ داده است،با بخش پشتیبانی ما تماس بگیرید ";
                     
                     int resutl = InsertFactorAlarm(1);
