@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace ClientChat.Models.Solrirex.DAL
 {
 public class tbl_MaxCheck_Criteria{
@@ -125,7 +126,7 @@ public double MaxCheck{
     this.m_MaxCheck = value;
             if (z_bool.m_MaxCheck)
             {
-                _zWhereClause = _zWhereClause + z_sep + "MaxCheck='" + this.MaxCheck.ToString() + "'";
+                _zWhereClause = _zWhereClause + z_sep + "MaxCheck='" + this.MaxCheck.ToString(CultureInfo.InvariantCulture) + "'";
                 z_sep = " AND ";
             }
   }
