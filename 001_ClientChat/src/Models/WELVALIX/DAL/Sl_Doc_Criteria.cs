@@ -1,4 +1,5 @@
 using System.Data.Common;
+using System.Globalization;
 using System.Data.SqlClient;
 namespace ClientChat.Models.WELVALIX.DAL
 {
@@ -127,7 +128,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         {
              get { return m_slNoExactPrice; }
              set { z_bool.m_slNoExactPrice= true; m_slNoExactPrice = value;
-                   if(z_bool.m_slNoExactPrice) { _zWhereClause += z_sep + "slNoExactPrice='" + slNoExactPrice.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_slNoExactPrice) { _zWhereClause += z_sep + "slNoExactPrice='" + slNoExactPrice.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public string UserDate_Create
@@ -155,14 +156,14 @@ namespace ClientChat.Models.WELVALIX.DAL
         {
              get { return m_ID; }
              set { z_bool.m_ID= true; m_ID = value;
-                   if(z_bool.m_ID) { _zWhereClause += z_sep + "ID='" + ID.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_ID) { _zWhereClause += z_sep + "ID='" + ID.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public double PriceIO
         {
              get { return m_PriceIO; }
              set { z_bool.m_PriceIO= true; m_PriceIO = value;
-                   if(z_bool.m_PriceIO) { _zWhereClause += z_sep + "PriceIO='" + PriceIO.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_PriceIO) { _zWhereClause += z_sep + "PriceIO='" + PriceIO.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public string UserTime_Closed
@@ -379,7 +380,7 @@ namespace ClientChat.Models.WELVALIX.DAL
         {
              get { return m_SlPrice; }
              set { z_bool.m_SlPrice= true; m_SlPrice = value;
-                   if(z_bool.m_SlPrice) { _zWhereClause += z_sep + "SlPrice='" + SlPrice.ToString() + "'"; z_sep = " AND "; } }
+                   if(z_bool.m_SlPrice) { _zWhereClause += z_sep + "SlPrice='" + SlPrice.ToString(CultureInfo.InvariantCulture) + "'"; z_sep = " AND "; } }
         }
 
         public string UserTime
