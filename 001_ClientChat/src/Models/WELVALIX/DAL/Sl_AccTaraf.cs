@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace ClientChat.Models.WELVALIX.DAL
 {
     #region Data Access Layer
@@ -954,7 +955,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if( z_bool.m_Code)
             {
-                endsql += strSQL + "'" + m_Code.ToString() + "'";
+                endsql += strSQL + "'" + m_Code.ToString(CultureInfo.InvariantCulture) + "'";
                 strSQL = " , "; 
             }
             if( z_bool.m_AccCode4)
@@ -1019,7 +1020,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if( z_bool.m_MaxAbility)
             {
-                endsql += strSQL + "'" + m_MaxAbility.ToString() + "'";
+                endsql += strSQL + "'" + m_MaxAbility.ToString(CultureInfo.InvariantCulture) + "'";
                 strSQL = " , "; 
             }
             if( z_bool.m_Tel)
@@ -1160,7 +1161,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if( z_bool.m_Code)
             {
-                endsql += strSQL + "Code='" + m_Code.ToString()+ "'" ;
+                endsql += strSQL + "Code='" + m_Code.ToString(CultureInfo.InvariantCulture)+ "'" ;
                 strSQL = " , "; 
             }
             if( z_bool.m_AccCode4)
@@ -1225,7 +1226,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if( z_bool.m_MaxAbility)
             {
-                endsql += strSQL + "MaxAbility='" + m_MaxAbility.ToString()+ "'" ;
+                endsql += strSQL + "MaxAbility='" + m_MaxAbility.ToString(CultureInfo.InvariantCulture)+ "'" ;
                 strSQL = " , "; 
             }
             if( z_bool.m_Tel)
@@ -1356,7 +1357,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_WhereClause.z_bool.m_Code)
             {
-                endsql += strSQL +  "Code='" + z_WhereClause.Code + "'";
+                endsql += strSQL +  "Code='" + z_WhereClause.Code.ToString(CultureInfo.InvariantCulture) + "'";
                 strSQL = " AND ";
             }
             if(z_WhereClause.z_bool.m_AccCode4)
@@ -1421,7 +1422,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }
             if(z_WhereClause.z_bool.m_MaxAbility)
             {
-                endsql += strSQL +  "MaxAbility='" + z_WhereClause.MaxAbility + "'";
+                endsql += strSQL +  "MaxAbility='" + z_WhereClause.MaxAbility.ToString(CultureInfo.InvariantCulture) + "'";
                 strSQL = " AND ";
             }
             if(z_WhereClause.z_bool.m_Tel)
@@ -1567,7 +1568,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }  
             if ( z_WhereClause.z_bool.m_Code)
             {
-                endsql += strSQL + "Code='" + z_WhereClause.Code + "'" ;
+                endsql += strSQL + "Code='" + z_WhereClause.Code.ToString(CultureInfo.InvariantCulture) + "'" ;
                 strSQL = " AND ";
             }  
             if ( z_WhereClause.z_bool.m_AccCode4)
@@ -1632,7 +1633,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }  
             if ( z_WhereClause.z_bool.m_MaxAbility)
             {
-                endsql += strSQL + "MaxAbility='" + z_WhereClause.MaxAbility + "'" ;
+                endsql += strSQL + "MaxAbility='" + z_WhereClause.MaxAbility.ToString(CultureInfo.InvariantCulture) + "'" ;
                 strSQL = " AND ";
             }  
             if ( z_WhereClause.z_bool.m_Tel)
@@ -1778,7 +1779,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }  
             if ( z_WhereClause.z_bool.m_Code)
             {
-                endsql += strSQL + "Code='" + z_WhereClause.Code + "'" ;
+                endsql += strSQL + "Code='" + z_WhereClause.Code.ToString(CultureInfo.InvariantCulture) + "'" ;
                 strSQL = " AND ";
             }  
             if ( z_WhereClause.z_bool.m_AccCode4)
@@ -1843,7 +1844,7 @@ namespace ClientChat.Models.WELVALIX.DAL
             }  
             if ( z_WhereClause.z_bool.m_MaxAbility)
             {
-                endsql += strSQL + "MaxAbility='" + z_WhereClause.MaxAbility + "'" ;
+                endsql += strSQL + "MaxAbility='" + z_WhereClause.MaxAbility.ToString(CultureInfo.InvariantCulture) + "'" ;
                 strSQL = " AND ";
             }  
             if ( z_WhereClause.z_bool.m_Tel)
