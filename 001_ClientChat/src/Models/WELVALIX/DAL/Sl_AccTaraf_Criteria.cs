@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace ClientChat.Models.WELVALIX.DAL
 {
@@ -213,7 +214,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			z_bool.m_Code = true;
 		     m_Code = value;
 		     if (z_bool.m_Code) 
-		     {	_zWhereClause = _zWhereClause + z_sep + "Code='" + Code.ToString() + "'";
+		     {	_zWhereClause = _zWhereClause + z_sep + "Code='" + Code.ToString(CultureInfo.InvariantCulture) + "'";
 		         	z_sep = " AND ";}
 		}
 		} 
@@ -382,7 +383,7 @@ namespace ClientChat.Models.WELVALIX.DAL
 			z_bool.m_MaxAbility = true;
 		     m_MaxAbility = value;
 		     if (z_bool.m_MaxAbility) 
-		     {	_zWhereClause = _zWhereClause + z_sep + "MaxAbility='" + MaxAbility.ToString() + "'";
+		     {	_zWhereClause = _zWhereClause + z_sep + "MaxAbility='" + MaxAbility.ToString(CultureInfo.InvariantCulture) + "'";
 		         	z_sep = " AND ";}
 		}
 		} 
