@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using ClientChat.Models.WELVALIX.DAL;
 
 namespace ClientChat.Models.WELVALIX
@@ -39,8 +40,8 @@ namespace ClientChat.Models.WELVALIX
             {
                 Database dt = new Database();
 
-                // The code is written into the SQL with double.ToString under the current culture.
-                return ConvertDataTableObject(dt.select("SELECT * FROM Sl_AccTaraf where Code=" + code.ToString()))[0];
+                // The code is written into the SQL with the invariant culture.
+                return ConvertDataTableObject(dt.select("SELECT * FROM Sl_AccTaraf where Code=" + code.ToString(CultureInfo.InvariantCulture)))[0];
             }
             catch
             {
