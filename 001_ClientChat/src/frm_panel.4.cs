@@ -58,7 +58,7 @@ namespace ClientChat
                                 arguments += "http://app.example/api/Tools/GetUrlsUpgrader/ ";
                                 arguments += "111115 ";
                                 arguments += "13981030 ";
-                                arguments += Application.StartupPath + "\\OtherApp\\" + RemoteDefault + ".exe ";
+                                arguments += "\"" + Application.StartupPath + "\\OtherApp\\" + RemoteDefault + ".exe\" ";
                                 arguments += RemoteDefault + ".exe";
                                 process.StartInfo.Arguments = arguments;
                                 process.Start();
