@@ -99,6 +99,16 @@ namespace ClientChat.Tests
             Assert.Contains("09120000001", Telephone.GetAddrssTel(2, 1, 1));
         }
 
+        // A new fiscal year's database has no vouchers yet: its first voucher number is 2, not the
+        // failure -1 that would keep the first invoice from being saved.
+        [Fact]
+        public void AnEmptyVoucherTableGivesTheFirstVoucherNumber()
+        {
+            ValueSettings.write("DBName", "SolrirexNewYear");
+            Assert.Equal(2, new Database().ExecuteSQL("DELETE FROM tbl_Document"));
+            Assert.Equal(2, Document.GetNewDocumentNumber());
+        }
+
         [Fact]
         public void GoodsAndTheirStockAreRead()
         {
