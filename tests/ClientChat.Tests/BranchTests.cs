@@ -133,6 +133,55 @@ namespace ClientChat.Tests
             Assert.Equal(new[] { "09120000001", "09120000002", "09120000003", "09129999999" }, Codes(branch, "SELECT Mobile FROM tbl_Telephone"));
         }
 
+        // A download that cannot reach the company server (a closed port) shows its message and
+        // keeps the branch's goods and groups, its accounts under its limits and its phone book.
+        [Fact]
+        public void AFailedDownloadKeepsTheStoredGoods()
+        {
+            LocalSettings.Ensure();
+            ValueSettings.write("DBServer", sql);
+            ValueSettings.write("UserID", "sa");
+            ValueSettings.write("PasswordSa", "");
+            ValueSettings.write("SoftwareUSE", "Solrirex");
+            ValueSettings.write("DBName", "SolrirexOffline");
+            ValueSettings.write("LimitsH", Compress.compress("[\"2,1\"]"));
+            ValueSettings.write("LimitsK", Compress.compress("[{\"G\":\"1\",\"E\":\"[]\"}]"));
+            var branch = new Database();
+            string[] selects = { "SELECT Code FROM tbl_Goods", "SELECT Code FROM tbl_GoodsGroup", "SELECT Code FROM tbl_Tafsili WHERE KolCode = 2 AND MoeenCode = 1", "SELECT Mobile FROM tbl_Telephone" };
+            var stored = selects.Select(s => Codes(branch, s)).ToList();
+            Assert.All(stored, Assert.NotEmpty);
+
+            var shown = new System.Collections.Generic.HashSet<Form>();
+            Globals.BASE_ADDRESS_WebService = "http://127.0.0.1:1/";
+            try
+            {
+                using (var form = new frm_dallevan.frm_getdata())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                            if (shown.Add(box))
+                                box.Close();
+                    };
+                    timer.Start();
+                    form.Show();
+                    foreach (string part in new[] { "goods", "hesabs", "telephone" })
+                    {
+                        int before = shown.Count;
+                        Field<Button>(form, "btn_" + part).PerformClick();
+                        Until(() => shown.Count > before, "the message of the failed download of " + part);
+                    }
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Globals.BASE_ADDRESS_WebService = server;
+            }
+            Assert.Equal(stored, selects.Select(s => Codes(branch, s)).ToList());
+        }
+
         /// <summary>
         /// One upload of the centre as frm_update.UpdateData2 posts it (single shot, page 1);
         /// returns the time it gives the upload. Awaited off this thread, as is TelToJson, since
