@@ -164,6 +164,27 @@ namespace ClientChat.Tests
             });
         }
 
+        // With two open orders on one table, ChangeFactorTable moves the order the tablet names, not the table's first.
+        [Fact]
+        public void MovingTheSecondOrderOfATableLeavesTheFirstWhereItWas()
+        {
+            AddWaiter("mina", "مینا حسینی");
+            WithPanel(panel =>
+            {
+                int id = (int)JArray.Parse(Text(Tablet(HttpMethod.Get, "api/user/Login/mina/123456/tablet-4")))[0]["ID"];
+                string order = "{\"FactorHead\":{\"FactorNumber\":0,\"TableNumber\":2,\"Hesab\":\"\",\"Des\":\"\",\"Discount\":0,\"Coin\":0,\"Service\":0,\"Maliat\":0,\"Bank\":0,\"Pocket\":0}," +
+                               "\"FactorRows\":[{\"ProductCode\":1001,\"Count\":1,\"Price\":25000,\"Comment\":\"\"}],\"Print\":1}";
+                int first = (int)JObject.Parse(Text(Tablet(HttpMethod.Post, "api/Update/SaveFactor", "tablet-4", id, order)))["Num"];
+                int second = (int)JObject.Parse(Text(Tablet(HttpMethod.Post, "api/Update/SaveFactor", "tablet-4", id, order)))["Num"];
+                Assert.NotEqual(first, second);
+
+                HttpResponseMessage moved = Tablet(HttpMethod.Get, "api/Update/ChangeFactorTable/" + second + "/2/5", "tablet-4", id);
+                Assert.Equal(HttpStatusCode.OK, moved.StatusCode);
+                Assert.Equal(5, Factor.with().GetFactorByFactorNumber(second, 1).Single().Number);
+                Assert.Equal(2, Factor.with().GetFactorByFactorNumber(first, 1).Single().Number);
+            });
+        }
+
         // The price plans (btn_planprice): a plan added with "+" and saved is kept in the setting
         // PlanPrice, which a tablet's login carries in its headers.
         [Fact]
