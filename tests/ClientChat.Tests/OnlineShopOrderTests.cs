@@ -159,6 +159,23 @@ namespace ClientChat.Tests
             Assert.Equal(0, ShopStatus(502));
         }
 
+        // An error after the commit (an empty UpdateFactorsAfterSave) keeps the registered invoice and the
+        // order taken, and the save still ends: Register does not run into the driver's 60 s limit.
+        [Fact]
+        public void AnErrorAfterTheCommitKeepsTheInvoiceAndTheOrderTaken()
+        {
+            ValueSettings.write("DBName", "SolrirexOnlineAfterCommit");
+            ValueSettings.write("UpdateFactorsAfterSave", "");
+            ShopSetsStatus(501, 0);
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            var (_, message) = Register(501, 0, "btn_sabtsanad");
+
+            Assert.True(watch.Elapsed.TotalSeconds < 30, "the save did not end: the button stayed hidden");
+            Assert.Equal("خطایی در زمان درج فاکتور رخ داده است", message);
+            Assert.Equal(3, Select("SELECT GoodsCode FROM tbl_Factor WHERE TitleCode = 1").Rows.Count);
+            Assert.Equal(1, ShopStatus(501));
+        }
+
         // The tab's stock button sends the stock of the store set for the uploads to the shop.
         [Fact]
         public async System.Threading.Tasks.Task TheStoresStockIsSentToTheShop()
