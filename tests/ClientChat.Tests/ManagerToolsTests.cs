@@ -128,6 +128,35 @@ namespace ClientChat.Tests
             }
         }
 
+        // With no transfer invoice listed there is no goods table to add to: the add-good button
+        // fails and leaves the grid's blank new row, which the send cannot read, so nothing is sent.
+        [Fact]
+        public void AGoodsListWithABlankRowIsNotSent()
+        {
+            ValueSettings.write("DBName", "SolrirexGarmBlank");
+            using (var dialogs = new Dialogs())
+            using (var form = new frm_garm())
+            {
+                form.Show();
+                Until(() => Field<Label>(form, "lbl_visitorid").Text == "12", "the visitor chosen");
+                dialogs.On("frm_search", f =>
+                {
+                    var list = Field<DataGridView>(f, "dataGridView1");
+                    Until(() => list.RowCount > 0, "the goods to pick");
+                    list.CurrentCell = list.Rows[0].Cells["Code"];
+                    Field<Button>(f, "button3").PerformClick();
+                });
+                Field<Button>(form, "btn_addgood").PerformClick();
+                Assert.Equal(1, Field<DataGridView>(form, "dataGridView1").RowCount);
+                int before = State()["transfers"].Count();
+                Field<Button>(form, "btn_update").PerformClick();
+                var clock = Stopwatch.StartNew();
+                Until(() => State()["transfers"].Count() > before || clock.ElapsedMilliseconds > 2000, "a transfer or two seconds");
+                Assert.Equal(new string[0], State()["transfers"].Skip(before).Select(t => "to " + t["Recivier"] + ": [" + t["Transfare"] + "]"));
+                form.Close();
+            }
+        }
+
         // frm_transfares lists a user's transfers with the rows of each; the user's own view
         // (mode 1, from the branch's frm_getdata) takes the newest one's time as its stock date.
         [Fact]
