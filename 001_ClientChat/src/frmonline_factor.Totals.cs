@@ -710,9 +710,7 @@ namespace ClientChat
                             // entry.
                             if (f_saveCommand != "N" && f_strMainDocument != "N")
                             {
-                                var command = new OleDbCommand();
-
-                                command = new OleDbCommand(f_saveCommand, db.con, trans);
+                                var command = new OleDbCommand(f_saveCommand, db.con, trans);
                                 command.ExecuteNonQuery();
                                 if (f_strMainDocument != "")
                                 {
