@@ -1,7 +1,7 @@
 -- Schema of a WELVALIX accounting database for the SQL Server stand-in (stubs/SqlServer): plain
 -- SQLite DDL and a small seed, run once when a login names a database beginning with "WELVALIX"
 -- that has no file yet. The tables and columns are those the WELVALIX models and their DAL
--- classes (001_ClientChat/src/Models/WELVALIX) read and write; types are SQL Server names (see
+-- classes (ClientChat/src/Models/WELVALIX) read and write; types are SQL Server names (see
 -- solrirex.sql). Numeric columns default to 0 and text columns to '', since the models convert
 -- every column they read and a NULL number would fail them.
 -- Customers (Sl_AccTaraf) reach the visitors' phones as accounts "Code-k_GeoLocationTaraf-
