@@ -26,8 +26,7 @@ namespace ClientChat.frm_dallevan
             lbl_goods.Text = "لطفا کمی صبر کنید";
 
             // Local tables are emptied only after a successful download, so a failed request keeps
-            // the existing data. GoodsGroup.Clear runs only if Goods.Clear
-            // returns true.
+            // the existing data. GoodsGroup.Clear runs only if Goods.Clear returns true.
             var r = await GetData(251, ValueSettings.ReadString("LimitsK"));
             if (r.status != 0 || (Goods.Clear() && GoodsGroup.Clear()))
             {

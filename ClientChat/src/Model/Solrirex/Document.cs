@@ -27,8 +27,8 @@ namespace ClientChat.Model.Solrirex
 
         /// <summary>
         /// The next voucher number is the current maximum Sanad_Num plus one. It returns 2 when the
-        /// table is empty or the select yields no rows and -1 on any exception, so callers must treat -1 as failure. Two
-        /// callers running at the same moment can receive the same number.
+        /// table is empty or the select yields no rows and -1 on any exception, so callers must
+        /// treat -1 as failure. Two callers running at the same moment can receive the same number.
         /// </summary>
         public static int GetNewDocumentNumber()
         {
