@@ -79,8 +79,8 @@ namespace ClientChat
                 cmd = new OleDbCommand(str, con);
                 cmd.CommandType = CommandType.Text;
 
-                // Load drains the reader before the connection is closed below. On failure the
-                // connection stays open and the caller receives an empty or partly filled table.
+                // Load drains the reader before the connection is closed below. On failure it is
+                // closed too, and the caller receives an empty or partly filled table.
                 dt.Load(cmd.ExecuteReader());
                 con.Close();
                 return dt;
@@ -89,6 +89,7 @@ namespace ClientChat
             catch(Exception ex)
             {
                 Globals.WriteException(ex.Message, str + " اجرای دستور Select ");
+                Close();
                 // Callers detect a failed select only through HasError. A later success does not
                 // clear it, because only InitialDatabase resets it.
                 this.HasError = ex.Message;
@@ -110,6 +111,7 @@ namespace ClientChat
             catch (Exception ex)
             {
                 Globals.WriteException(ex.Message, str + " اجرای دستور Select ");
+                Close();
                 this.HasError = ex.Message;
             }
             return dt;
@@ -155,9 +157,9 @@ namespace ClientChat
         {
             try
             {
-                // Open is called without a state check, so this throws if the connection is
-                // already open. The exception is only logged.
-                con.Open();
+                // A connection that ExecuteSQL left open is used as it is. An exception is only
+                // logged.
+                open();
                 OleDbCommand cmd;
                 cmd = new OleDbCommand(str, con);
                 cmd.CommandType = CommandType.Text;
@@ -167,6 +169,7 @@ namespace ClientChat
             catch (Exception ex)
             {
                 Globals.WriteException(ex.Message, "اجرای دستور پایگاه داده insert");
+                Close();
             }
         }
         public int ExecuteSQL(string str)

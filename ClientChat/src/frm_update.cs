@@ -1174,8 +1174,9 @@ namespace ClientChat
 
                 PersianCalendar pc = new PersianCalendar();
                 // The range runs from the first day of the previous Shamsi month to today. For
-                // example, month 5 day 17 gives "Y/4/01" to "Y/5/17" before DateCorrect.
-                fromDate = Globals.DateCorrect(pc.GetYear(DateTime.Now) + "/" + (pc.GetMonth(DateTime.Now) - 1) + "/01");
+                // example, month 5 day 17 gives "Y/4/01" to "Y/5/17" before DateCorrect, and month
+                // 1 starts at month 12 of the year before.
+                fromDate = Globals.DateCorrect(pc.GetYear(pc.AddMonths(DateTime.Now, -1)) + "/" + pc.GetMonth(pc.AddMonths(DateTime.Now, -1)) + "/01");
                 toDate = Globals.DateCorrect(pc.GetYear(DateTime.Now) + "/" + pc.GetMonth(DateTime.Now) + "/" + pc.GetDayOfMonth(DateTime.Now));
 
                 Dealer Delargm = new Dealer();
@@ -1544,7 +1545,10 @@ namespace ClientChat
                     // Headers go first, then rows. Both are range uploads with page 0 and the same
                     // from/to tag.
                     Result = await UpdateData2((int)SourceUpdate.UController.UpdateCode.factorhead, data, 0, obj.ToString());
-
+                    // Rows are sent only after the headers went, so that their OK time does not
+                    // move the next range past headers that were never sent.
+                    if (!Result)
+                        return false;
 
                     Data_row = await factor.GetFactorRowsToJson(new int[] { FactorKind.With().getOne(ValueSettings.Readint("Factor_Forosh")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_Kharid")).Code, FactorKind.With().getOne(ValueSettings.Readint("Factor_BackForosh")).Code }, SDate, EDate, (int)SourceUpdate.UController.UpdateCode.factorrow);
                     JObject DRows = new JObject();

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using ClientChat.Model.Solrirex;
 using ClientChat.Models.MDalleVan;
 using Newtonsoft.Json.Linq;
@@ -121,6 +124,36 @@ namespace ClientChat.Tests
 
             ValueSettings.write("DBServer", "127.0.0.1,1");
             Assert.False(GoodsGroup.With().TestConnect().Result);
+        }
+
+        // The invoice's stock view (frm_movjodi): each good's stock in the visitor's store, the
+        // stock its device sent, and the difference between them.
+        [Fact]
+        public void TheStockViewShowsTheDifferenceToTheDevicesStock()
+        {
+            ValueSettings.write("DBName", "SolrirexStockView");
+            using (var form = new frm_Solrirex.frm_movjodi { StrhUserCode = 1, StrhUserJarray = "[\"1001,100.5\"]", FactorCounts = new List<string>() })
+            {
+                form.Show();
+                var grid = (DataGridView)form.Controls.Find("dataGridView1", true)[0];
+                DataGridViewRow water = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells["GoodsCode"].Value) == 1001);
+                Assert.Equal((120.0, 100.5, 19.5), ((double)water.Cells["StrhMain"].Value, (double)water.Cells["StrhUser"].Value, (double)water.Cells["Diff"].Value));
+            }
+        }
+
+        // Database after a failed select, and after ExecuteSQL, which leaves its connection open:
+        // the next insert is still saved.
+        [Fact]
+        public void AnInsertAfterAFailedSelectOrAnExecuteIsSaved()
+        {
+            ValueSettings.write("DBName", "SolrirexConnections");
+            var db = new Database();
+            db.select("SELECT * FROM tbl_NoSuchTable");
+            db.insert("INSERT INTO tbl_Storehouse (Code, CName, Kind, Comment) VALUES (7, 'انبار ۷', 0, '')");
+            Assert.Equal(1, db.ExecuteSQL("UPDATE tbl_Storehouse SET Comment = 'فروش' WHERE Code = 7"));
+            db.insert("INSERT INTO tbl_Storehouse (Code, CName, Kind, Comment) VALUES (8, 'انبار ۸', 0, '')");
+            Assert.Equal(new[] { "7 فروش", "8 " }, db.select("SELECT Code, Comment FROM tbl_Storehouse WHERE Code IN (7, 8) ORDER BY Code")
+                .Rows.Cast<DataRow>().Select(r => r["Code"] + " " + r["Comment"]));
         }
     }
 }

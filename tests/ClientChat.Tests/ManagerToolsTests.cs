@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using ClientChat.BineryOperations;
@@ -349,6 +353,83 @@ namespace ClientChat.Tests
                     Assert.Equal(new[] { "30", "50", "3" }, new[] { "F", "T", "1001" }.Select(c => (string)grid.Rows[1].Cells[c].Value));
                     form.Close();
                 }
+            }
+        }
+
+        // The support tool's "delete the selected invoices": the ticked invoice goes, with its
+        // rows, and the others stay.
+        [Fact]
+        public void TheSupportToolDeletesOnlyTheTickedInvoice()
+        {
+            ValueSettings.write("DBName", "SolrirexSupport");
+            var db = new Database();
+            Assert.Equal(2, db.ExecuteSQL("INSERT INTO tbl_Factor (Factor_Num, Factor_Date, TitleCode, FactorKind, Sanad_Num, GoodsCode, Tedad, Price, FactorComment) " +
+                "VALUES (2, '1403/02/01', 2, 2, 0, 1001, 1, 100000, 'خرید'), (3, '1403/02/02', 2, 2, 0, 1002, 1, 180000, 'خرید')"));
+            using (var form = new frm_main.frm_supporthelper())
+            {
+                form.Show();
+                Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "ss");
+                Field<CheckBox>(form, "check_factordate").Checked = false;
+                Field<TextBox>(form, "txt_factorkind").Text = "2";
+                Field<Button>(form, "btn_fetchfactors").PerformClick();
+                var grid = Field<DataGridView>(form, "dataGridfactores");
+                Until(() => grid.RowCount == 3, "the invoices listed");
+                grid.Rows[1].Cells["FSelect"].Value = true;
+                Field<Button>(form, "btn_delete").PerformClick();
+                form.Close();
+            }
+            Assert.Equal(new[] { 1, 3 }, db.select("SELECT DISTINCT Factor_Num FROM tbl_Factor ORDER BY Factor_Num").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+        }
+
+        // The invoices' upload since the last one (frm_update, its setting ticked): when the server
+        // refuses the headers, no rows go and the last upload's time stays, so that the next upload
+        // sends those headers again.
+        [Fact]
+        public void AnInvoiceUploadWhoseHeadersAreRefusedKeepsTheLastUploadTime()
+        {
+            ValueSettings.write("DBName", "SolrirexInvoiceUpload");
+            ValueSettings.write("UpdateFactors", new JObject { ["Status"] = 0, ["Result"] = "2024-03-20 10:00:00" }.ToString());
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string address = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            var refusing = new HttpListener();
+            refusing.Prefixes.Add(address);
+            refusing.Start();
+            var codes = new List<int>();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (refusing.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext call = refusing.GetContext();
+                        int code = (int)JObject.Parse(new StreamReader(call.Request.InputStream).ReadToEnd())["Code"];
+                        codes.Add(code);
+                        byte[] answer = Encoding.UTF8.GetBytes(code == 261 ? "{\"status\":1,\"message\":\"refused\"}" : "{\"status\":0,\"message\":\"2024-04-01 10:00:00\"}");
+                        call.Response.OutputStream.Write(answer, 0, answer.Length);
+                        call.Response.Close();
+                    }
+                    catch (HttpListenerException) { }
+                }
+            });
+            string before = Globals.BASE_ADDRESS_WebService;
+            Globals.BASE_ADDRESS_WebService = address;
+            try
+            {
+                using (var form = new frm_update())
+                {
+                    var task = form.FactorUpdate(0, 0, 0, 0, true);
+                    Until(() => task.IsCompleted, "the invoices upload");
+                    Assert.False(task.Result);
+                }
+                Assert.Equal(new[] { 261 }, codes);
+                Assert.Equal(1, (int)JObject.Parse(ValueSettings.ReadString("UpdateFactors"))["Status"]);
+            }
+            finally
+            {
+                Globals.BASE_ADDRESS_WebService = before;
+                refusing.Stop();
             }
         }
 

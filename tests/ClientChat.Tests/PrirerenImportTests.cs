@@ -146,6 +146,48 @@ namespace ClientChat.Tests
             Assert.Equal(false, cheque["Passed"]);
         }
 
+        // frm_listrequest's "save" again after a failure (no Prireren program set) writes each
+        // row once; a request whose cheque can't be built (no date) stops the save, and nothing
+        // is written.
+        [Fact]
+        public void AFailedGroupRegistrationWritesNothingAndOnceTriedAgainEachRowOnce()
+        {
+            string negin = "{\"Type\":102,\"HCode\":\"202-13-3\",\"SanCode\":\"101-11-1\",\"Sandogh\":300000,\"Discount\":0,\"Checks\":\"N\"}";
+            string undated = "{\"Type\":102,\"HCode\":\"201-13-3\",\"SanCode\":\"101-11-1\",\"Sandogh\":100000,\"Discount\":0,\"Checks\":[{\"CN\":\"12345679\"," +
+                "\"AC\":\"0101-55\",\"ED\":\"\",\"RD\":\"\",\"GD\":\"\",\"MY\":700000,\"K\":3,\"M\":13,\"T\":201,\"CK\":102,\"CM\":\"\",\"BK\":\"ملت\"}]}";
+            Func<string, int, MessageRequest> request = (text, id) => new MessageRequest { ID = id, Reciver = 7, Code = 102, Status = 'B', Request = Compress.compress(text) };
+            Action<frm_Solrirex.frm_listrequest, int> save = (form, saying) =>
+            {
+                // From the message loop, as a refused save shows its message before it awaits.
+                form.BeginInvoke((Action)((Button)form.Controls.Find("btn_save", true)[0]).PerformClick);
+                Pump(() => said.Count == saying);
+            };
+            using (var form = new frm_Solrirex.frm_listrequest(new List<MessageRequest> { request(negin, 9003), request(undated, 9004) }, 'B', 102))
+            {
+                form.Show();
+                var grid = (DataGridView)form.Controls.Find("dataGridView1", true)[0];
+                Pump(() => grid.RowCount == 2);
+                save(form, 1);
+                Assert.Contains("خطایی در حین انجام عملیات رخ داده است", said[0]);
+                Assert.Empty(Directory.GetFiles(tempFiles));
+            }
+
+            using (var form = new frm_Solrirex.frm_listrequest(new List<MessageRequest> { request(negin, 9005) }, 'B', 102))
+            {
+                form.Show();
+                var grid = (DataGridView)form.Controls.Find("dataGridView1", true)[0];
+                Pump(() => grid.RowCount == 1);
+                ValueSettings.write("SoftwarePath", "");
+                save(form, 2);
+                ValueSettings.write("SoftwarePath", Path.Combine(program, "Prireren.exe"));
+                save(form, 3);
+                Assert.Contains("کلیه درخواست ها با موفقیت ثبت شد", said[2]);
+            }
+            DataSet cash = ReadImportFile(Directory.GetFiles(tempFiles, "Pelbenia1403_CashGet_صندوق گروهی_*.Foxml").Single());
+            Assert.Equal(1, cash.Tables["mode"].Rows.Count);
+            Assert.Equal(new[] { "101", "202" }, Column(cash.Tables["Doc"], "BID"));
+        }
+
         // frm_pay's "register" for Prireren: the receipt becomes one DPMorakab voucher file, and
         // the request is answered on the company server.
         [Fact]

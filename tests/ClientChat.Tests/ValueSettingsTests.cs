@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using ClientChat.Models.MDalleVan;
 using Xunit;
 
@@ -17,6 +19,17 @@ namespace ClientChat.Tests
 
             Assert.True(ValueSettings.SetFirst(2));
             Assert.Equal("", ValueSettings.Read("DBName", 2));
+        }
+
+        // A select that the settings database refuses is written to the program's error log, as
+        // the accounting database's are, and not dropped.
+        [Fact]
+        public void ARefusedSelectIsLogged()
+        {
+            LocalSettings.Ensure();
+            Assert.Equal(0, new ClientChat.DataBase.SqliteDataBase().select("SELECT * FROM TNoSuchTable").Rows.Count);
+            string log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "DalleVan", "Exceptions.txt");
+            Assert.Contains("TNoSuchTable", File.ReadAllText(log));
         }
     }
 }

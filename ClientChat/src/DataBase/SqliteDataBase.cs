@@ -70,7 +70,7 @@ namespace ClientChat.DataBase
         public System.Data.DataTable select(string str)
         {
             System.Data.DataTable dt = new System.Data.DataTable();
-            // SQLite errors are swallowed, and the caller gets an empty or partially filled table.
+            // SQLite errors are logged, and the caller gets an empty or partially filled table.
             try
             {
                 con.Open();
@@ -79,8 +79,10 @@ namespace ClientChat.DataBase
                 SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
                 da.Fill(dt);
             }
-            catch (SQLiteException)
-            { }
+            catch (SQLiteException ex)
+            {
+                Globals.WriteException(ex.Message, str + " اجرای دستور Select ");
+            }
             con.Close();
             return dt;
         }

@@ -52,7 +52,7 @@ namespace ClientChat.frm_Solrirex
             JArray jarray = JArray.Parse(StrhUserJarray);
             for (int i = 0; i < dataGridView1.RowCount; i++)
             {
-                Convert.ToDouble(dataGridView1.Rows[i].Cells["StrhMain"].Value);
+                double Main = Convert.ToDouble(dataGridView1.Rows[i].Cells["StrhMain"].Value);
                 bool Found = false;
                 // There is no break, so if a code appears twice the last entry wins.
                 for (int item = 0; item < jarray.Count; item++)
@@ -71,6 +71,7 @@ namespace ClientChat.frm_Solrirex
 
                 }
                 if (!Found) { dataGridView1.Rows[i].Cells["StrhUser"].Value = 0; }
+                dataGridView1.Rows[i].Cells["Diff"].Value = Main - Convert.ToDouble(dataGridView1.Rows[i].Cells["StrhUser"].Value);
 
                 // When FactorCounts is empty, the FactorCount cells are left blank rather than set
                 // to 0.

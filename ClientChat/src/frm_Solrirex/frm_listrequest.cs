@@ -140,13 +140,20 @@ namespace ClientChat.frm_Solrirex
                 return;
             }
             // Rows are built in _payDars order, which is also the index recorded in SPField. All
-            // datasets are complete before CreateFiles runs.
+            // datasets are complete before CreateFiles runs. They are emptied first, so a save
+            // tried again after a failure writes each row once. A request whose rows could not be
+            // built stops the save before any status is changed.
+            _prirerenBankTAshkhas.Clear();
+            _prirerenCashGet.Clear();
+            _prirerenDiscountSel.Clear();
+            _prirerenChekGet.Clear();
             for (int i = 0; i < _payDars.Count; i++)
             {
-                CreateSandogh(i);
-                CreateBank(i);
-                CreateDiscount(i);
-                CreateChecks(i);
+                if (!CreateSandogh(i) || !CreateBank(i) || !CreateDiscount(i) || (!CreateChecks(i) && _payDars[i].Checkrows.Count > 0))
+                {
+                    Globals.MyMessageBox("توجه", "خطایی در حین انجام عملیات رخ داده است");
+                    return;
+                }
             }
             if (await CreateFiles())
             {

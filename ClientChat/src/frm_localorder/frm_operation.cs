@@ -92,19 +92,17 @@ namespace ClientChat.frm_localorder
             newConnectionproperties.MetaData = "res://*/DataBase.DalleVanModel.csdl|res://*/DataBase.DalleVanModel.ssdl|res://*/DataBase.DalleVanModel.msl"; //تنظیم متا دیتا
 
             string ConnectionStr = ConnectionProperties.CreateEntityConnection(newConnectionproperties);//ایجاد کردن رشته اتصال با بانک اطلاعاتی
-            // The config file is written before the test below runs, so the new string is saved
-            // even when the connection fails.
-            Configuration _ExeConfiguration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);                                                    //شروع تغییر و ثبت در فایل کانفیگ واقع در پوشه فایل اجرایی 
-            ((ConnectionStringsSection)_ExeConfiguration.GetSection("connectionStrings")).ConnectionStrings[newConnectionproperties.Name].ConnectionString = ConnectionStr;                        //ایجاد یک ارتباط از نوع بانک اطلاعاتی
-            _ExeConfiguration.Save();                                                                                                                                     //ذخیره کردن تنتظیمات جدید
-            // Later ConfigurationManager reads would otherwise keep returning the cached old
-            // string.
-            ConfigurationManager.RefreshSection("connectionStrings");                                                                                                     //رفرش کردن کانفیگ
-
             if (ConnectionProperties.CheckConnect(ConnectionStr))//اگر ارتباط اطلاعاتی برقرار شود تمام تنظیمات ذخیره میشوند
             {
-                // These steps run only after a successful test. The fields are reloaded from the
-                // saved file and the string is also stored in ValueSettings.
+                Configuration _ExeConfiguration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);                                                    //شروع تغییر و ثبت در فایل کانفیگ واقع در پوشه فایل اجرایی 
+                ((ConnectionStringsSection)_ExeConfiguration.GetSection("connectionStrings")).ConnectionStrings[newConnectionproperties.Name].ConnectionString = ConnectionStr;                        //ایجاد یک ارتباط از نوع بانک اطلاعاتی
+                _ExeConfiguration.Save();                                                                                                                                     //ذخیره کردن تنتظیمات جدید
+                // Later ConfigurationManager reads would otherwise keep returning the cached old
+                // string.
+                ConfigurationManager.RefreshSection("connectionStrings");                                                                                                     //رفرش کردن کانفیگ
+                // These steps run only after a successful test, so a failed test leaves the saved
+                // string as it was. The fields are reloaded from the saved file and the string is
+                // also stored in ValueSettings.
                 RefreshBoard();
                 Models.MDalleVan.ValueSettings.write("LocalConnectionString", ConnectionStr);
 

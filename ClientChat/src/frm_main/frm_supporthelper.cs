@@ -1071,7 +1071,7 @@ namespace ClientChat.frm_main
             var selectedcount = 0;
             for (int i = 0; i < dataGridfactores.RowCount; i++)
             {
-                if (Convert.ToInt32(dataGridfactores.Rows[i].Cells["FSelect"].Value) == 0)
+                if (Convert.ToInt32(dataGridfactores.Rows[i].Cells["FSelect"].Value) == 1)
                     selectedcount++;
             }
             progressFactor.Value = 0;
@@ -1084,7 +1084,7 @@ namespace ClientChat.frm_main
             int Factor_Num = 0, Sanad_Num = 0;
             for (int i = 0; i < dataGridfactores.RowCount; i++)
             {
-                if (Convert.ToInt32(dataGridfactores.Rows[i].Cells["FSelect"].Value) == 0)
+                if (Convert.ToInt32(dataGridfactores.Rows[i].Cells["FSelect"].Value) == 1)
                 {
                     try
                     {
