@@ -1176,7 +1176,8 @@ namespace ClientChat
                 // The range runs from the first day of the previous Shamsi month to today. For
                 // example, month 5 day 17 gives "Y/4/01" to "Y/5/17" before DateCorrect, and month
                 // 1 starts at month 12 of the year before.
-                fromDate = Globals.DateCorrect(pc.GetYear(pc.AddMonths(DateTime.Now, -1)) + "/" + pc.GetMonth(pc.AddMonths(DateTime.Now, -1)) + "/01");
+                DateTime lastMonth = pc.AddMonths(DateTime.Now, -1);
+                fromDate = Globals.DateCorrect(pc.GetYear(lastMonth) + "/" + pc.GetMonth(lastMonth) + "/01");
                 toDate = Globals.DateCorrect(pc.GetYear(DateTime.Now) + "/" + pc.GetMonth(DateTime.Now) + "/" + pc.GetDayOfMonth(DateTime.Now));
 
                 Dealer Delargm = new Dealer();
